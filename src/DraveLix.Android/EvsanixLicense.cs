@@ -29,7 +29,7 @@ namespace DraveLix.Android {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public EvsanixLicense () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EvsanixLicense () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -8,7 +8,7 @@ using Android.OS;
 namespace DraveLix.Android.Recognition {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScanner']"
 	[global::Android.Runtime.Register ("com/evsanix/recognition/BarcodeScanner", DoNotGenerateAcw=true)]
-	public sealed class BarcodeScanner : global::Android.Runtime.NativeHandle
+	public sealed class BarcodeScanner : global::DraveLix.Android.Recognition.NativeHandle
 	{
 		/// <java-name>
 		///  CODE_DIRECTION_BOTTOM_TO_TOP

@@ -9,7 +9,7 @@ using Java.Interop;
 namespace DraveLix.Android.Recognition {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSession']"
 	[global::Android.Runtime.Register ("com/evsanix/recognition/BarcodeScannerSession", DoNotGenerateAcw=true)]
-	public class BarcodeScannerSession : global::Android.Runtime.NativeHandle
+	public class BarcodeScannerSession : global::DraveLix.Android.Recognition.NativeHandle
 	{
 		internal static IntPtr class_ref {
 			get {

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace DraveLix.Android.Matrixscan {
 	[global::Android.Runtime.Register ("com/evsanix/matrixscan/MatrixScan", DoNotGenerateAcw=true)]
-	public class MatrixScan : global::Java.Lang.Object, global::DraveLix.Android.Matrixscan.IProcessFrameListener {
+	public class MatrixScan : global::Java.Lang.Object, global::DraveLix.Android.IProcessFrameListener {
 		protected MatrixScan (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/matrixscan/MatrixScan", typeof (MatrixScan));
@@ -330,7 +330,7 @@ namespace DraveLix.Android.Matrixscan {
 		{
 			global::DraveLix.Android.Matrixscan.MatrixScan __this = global::Java.Lang.Object.GetObject<global::DraveLix.Android.Matrixscan.MatrixScan> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			global::DraveLix.Android.Matrixscan.IScanSession p3 = global::Java.Lang.Object.GetObject<global::DraveLix.Android.Matrixscan.IScanSession> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::DraveLix.Android.IScanSession p3 = global::Java.Lang.Object.GetObject<global::DraveLix.Android.IScanSession> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.DidProcess (p0, p1, p2, p3);
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
@@ -338,7 +338,7 @@ namespace DraveLix.Android.Matrixscan {
 #pragma warning restore 0169
 
 		[Register ("didProcess", "([BIILcom/evsanix/barcodepicker/ScanSession;)V", "GetDidProcess_arrayBIILcom_evsanix_barcodepicker_ScanSession_Handler")]
-		public virtual unsafe void DidProcess (byte[] p0, int p1, int p2, global::DraveLix.Android.Matrixscan.IScanSession p3)
+		public virtual unsafe void DidProcess (byte[] p0, int p1, int p2, global::DraveLix.Android.IScanSession p3)
 		{
 			const string __id = "didProcess.([BIILcom/evsanix/barcodepicker/ScanSession;)V";
 			IntPtr native_p0 = JNIEnv.NewArray (p0);

@@ -119,11 +119,11 @@ namespace DraveLix.Android.Matrixscan
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::DraveLix.Android.Matrixscan.IScanSession ScanSession {
+		public virtual unsafe global::DraveLix.Android.IScanSession ScanSession {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.matrixscan']/class[@name='Frame']/method[@name='getScanSession' and count(parameter)=0]"
 			[Register ("getScanSession", "()Lcom/evsanix/barcodepicker/ScanSession;", "GetGetScanSessionHandler")]
 			get {
-				return global::Java.Lang.Object.GetObject<global::DraveLix.Android.Matrixscan.IScanSession> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getScanSession.()Lcom/evsanix/barcodepicker/ScanSession;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::DraveLix.Android.IScanSession> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getScanSession.()Lcom/evsanix/barcodepicker/ScanSession;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -360,14 +360,14 @@ namespace DraveLix.Android.Matrixscan
 		static void n_SetScanSession_Lcom_evsanix_barcodepicker_ScanSession_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DraveLix.Android.Matrixscan.Frame __this = global::Java.Lang.Object.GetObject<DraveLix.Android.Matrixscan.Frame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			DraveLix.Android.Matrixscan.IScanSession p0 = global::Java.Lang.Object.GetObject<DraveLix.Android.Matrixscan.IScanSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			DraveLix.Android.IScanSession p0 = global::Java.Lang.Object.GetObject<DraveLix.Android.IScanSession> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetScanSession (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.matrixscan']/class[@name='Frame']/method[@name='setScanSession' and count(parameter)=1 and parameter[1][@type='com.evsanix.barcodepicker.ScanSession']]"
 		[Register ("setScanSession", "(Lcom/evsanix/barcodepicker/ScanSession;)V", "GetSetScanSession_Lcom_evsanix_barcodepicker_ScanSession_Handler")]
-		protected virtual unsafe void SetScanSession (global::DraveLix.Android.Matrixscan.IScanSession p0)
+		protected virtual unsafe void SetScanSession (global::DraveLix.Android.IScanSession p0)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Evsanix.Barcodepicker.Internal.Gui {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui']/class[@name='ScanOverlayImpl']"
 	[global::Android.Runtime.Register ("com/evsanix/barcodepicker/internal/gui/ScanOverlayImpl", DoNotGenerateAcw=true)]
-	public class ScanOverlayImpl : global::Com.Evsanix.Barcodepicker.Internal.Gui.ScanOverlayInternal {
+	public class ScanOverlayImpl : global::Com.Evsanix.Barcodepicker.Internal.ScanOverlayInternal {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui']/class[@name='ScanOverlayImpl']/field[@name='mLandscapeToViewTransform']"
 		[Register ("mLandscapeToViewTransform")]
 		protected unsafe global::Android.Graphics.Matrix MLandscapeToViewTransform {

@@ -1,0 +1,447 @@
+// Stand-in for the Java side of the Android and Java framework classes the binding names (java.*, android.*, org.json).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Text.Json;
+
+namespace java.lang
+{
+	public class Throwable : System.Exception
+	{
+		public Throwable (string message) : base (message) { }
+		public virtual string getMessage () => Message;
+	}
+
+	public class Exception : Throwable
+	{
+		public Exception (string message) : base (message) { }
+	}
+
+	public class RuntimeException : Exception
+	{
+		public RuntimeException (string message) : base (message) { }
+	}
+
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string message) : base (message) { }
+	}
+
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message) { }
+	}
+
+	public class Error : Throwable
+	{
+		public Error (string message) : base (message) { }
+	}
+
+	public class NoClassDefFoundError : Error
+	{
+		public NoClassDefFoundError (string message) : base (message) { }
+	}
+
+	public class NoSuchMethodError : Error
+	{
+		public NoSuchMethodError (string message) : base (message) { }
+	}
+
+	public class NoSuchFieldError : Error
+	{
+		public NoSuchFieldError (string message) : base (message) { }
+	}
+
+	public interface Runnable
+	{
+		void run ();
+	}
+
+	public abstract class Enum
+	{
+		readonly string enumName;
+		readonly int enumOrdinal;
+
+		protected Enum (string name, int ordinal)
+		{
+			enumName = name;
+			enumOrdinal = ordinal;
+		}
+
+		public string name () => enumName;
+		public int ordinal () => enumOrdinal;
+		public override string ToString () => enumName;
+	}
+
+	public sealed class Integer
+	{
+		readonly int value;
+
+		public Integer (int value) { this.value = value; }
+		public int intValue () => value;
+		public override bool Equals (object obj) => obj is Integer i && i.value == value;
+		public override int GetHashCode () => value;
+		public override string ToString () => value.ToString (CultureInfo.InvariantCulture);
+	}
+
+	public sealed class Long
+	{
+		readonly long value;
+
+		public Long (long value) { this.value = value; }
+		public long longValue () => value;
+		public override bool Equals (object obj) => obj is Long l && l.value == value;
+		public override int GetHashCode () => value.GetHashCode ();
+		public override string ToString () => value.ToString (CultureInfo.InvariantCulture);
+	}
+}
+
+namespace java.lang.@ref
+{
+	public class WeakReference
+	{
+		readonly System.WeakReference target;
+
+		public WeakReference (object referent) { target = new System.WeakReference (referent); }
+		public virtual object get () => target.Target;
+	}
+}
+
+namespace java.io
+{
+	public class File
+	{
+		readonly string path;
+
+		public File (string path) { this.path = path; }
+		public virtual string getPath () => path;
+		public override string ToString () => path;
+	}
+}
+
+namespace java.util
+{
+	public interface List : IList<object> { }
+	public interface Set : ICollection<object> { }
+	public interface Map : IDictionary<object, object> { }
+
+	public class ArrayList : List<object>, List
+	{
+		public ArrayList () { }
+		public ArrayList (IEnumerable<object> items) : base (items) { }
+	}
+
+	// Keeps insertion order, as the SDK's sets are iterated in the order codes were found.
+	public class HashSet : Set
+	{
+		readonly List<object> items = new List<object> ();
+
+		public HashSet () { }
+		public HashSet (IEnumerable<object> items) { foreach (var i in items) Add (i); }
+
+		public int Count => items.Count;
+		public bool IsReadOnly => false;
+		public void Add (object item) { if (!items.Contains (item)) items.Add (item); }
+		public void Clear () => items.Clear ();
+		public bool Contains (object item) => items.Contains (item);
+		public void CopyTo (object [] array, int arrayIndex) => items.CopyTo (array, arrayIndex);
+		public bool Remove (object item) => items.Remove (item);
+		public IEnumerator<object> GetEnumerator () => items.GetEnumerator ();
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator () => items.GetEnumerator ();
+	}
+
+	public class HashMap : Dictionary<object, object>, Map
+	{
+		public HashMap () { }
+		public HashMap (IDictionary<object, object> map) : base (map) { }
+	}
+}
+
+namespace org.json
+{
+	public class JSONException : java.lang.RuntimeException
+	{
+		public JSONException (string message) : base (message) { }
+	}
+
+	public class JSONObject
+	{
+		public static readonly object NULL = new object ();
+		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
+		readonly List<string> order = new List<string> ();
+
+		public JSONObject () { }
+
+		public JSONObject (string json)
+		{
+			JsonDocument doc;
+			try {
+				doc = JsonDocument.Parse (json ?? throw new JSONException ("null JSON"));
+			} catch (JsonException e) {
+				throw new JSONException (e.Message);
+			}
+			if (doc.RootElement.ValueKind != JsonValueKind.Object)
+				throw new JSONException ("Value " + json + " cannot be converted to JSONObject");
+			foreach (var p in doc.RootElement.EnumerateObject ())
+				put (p.Name, Convert (p.Value));
+		}
+
+		internal static object Convert (JsonElement e)
+		{
+			switch (e.ValueKind) {
+			case JsonValueKind.Object: return new JSONObject (e.GetRawText ());
+			case JsonValueKind.Array: return new JSONArray (e.EnumerateArray ().Select (Convert));
+			case JsonValueKind.String: return e.GetString ();
+			case JsonValueKind.True: return true;
+			case JsonValueKind.False: return false;
+			case JsonValueKind.Number: return e.TryGetInt32 (out var i) ? i : e.TryGetInt64 (out var l) ? (object) l : e.GetDouble ();
+			default: return NULL;
+			}
+		}
+
+		public virtual JSONObject put (string name, object value)
+		{
+			if (!values.ContainsKey (name))
+				order.Add (name);
+			values [name] = value ?? NULL;
+			return this;
+		}
+
+		public virtual bool has (string name) => values.ContainsKey (name);
+		public virtual IEnumerable<string> keys () => order.ToList ();
+		public virtual object opt (string name) => values.TryGetValue (name, out var v) ? v : null;
+		public virtual object get (string name) => opt (name) ?? throw new JSONException ("No value for " + name);
+
+		public virtual int getInt (string name) => get (name) switch {
+			int i => i,
+			long l => (int) l,
+			double d => (int) d,
+			string s when int.TryParse (s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var p) => p,
+			var v => throw Mismatch (name, v, "int"),
+		};
+
+		public virtual double getDouble (string name) => get (name) switch {
+			int i => i,
+			long l => l,
+			double d => d,
+			string s when double.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out var p) => p,
+			var v => throw Mismatch (name, v, "double"),
+		};
+
+		public virtual bool getBoolean (string name) => get (name) switch {
+			bool b => b,
+			string s when s == "true" || s == "false" => s == "true",
+			var v => throw Mismatch (name, v, "boolean"),
+		};
+
+		public virtual string getString (string name) => get (name) switch {
+			string s => s,
+			var v when v != NULL => Format (v),
+			var v => throw Mismatch (name, v, "String"),
+		};
+
+		public virtual JSONObject getJSONObject (string name) => get (name) as JSONObject ?? throw Mismatch (name, get (name), "JSONObject");
+		public virtual JSONArray getJSONArray (string name) => get (name) as JSONArray ?? throw Mismatch (name, get (name), "JSONArray");
+
+		static JSONException Mismatch (string name, object v, string type) => new JSONException ("Value " + Format (v) + " at " + name + " cannot be converted to " + type);
+
+		internal static string Format (object v)
+		{
+			switch (v) {
+			case string s: return JsonSerializer.Serialize (s);
+			case bool b: return b ? "true" : "false";
+			case float f: return f.ToString ("R", CultureInfo.InvariantCulture);
+			case double d: return d.ToString ("R", CultureInfo.InvariantCulture);
+			case IFormattable n: return n.ToString (null, CultureInfo.InvariantCulture);
+			case null: return "null";
+			default: return v == NULL ? "null" : v.ToString ();
+			}
+		}
+
+		public override string ToString () => "{" + string.Join (",", order.Select (k => JsonSerializer.Serialize (k) + ":" + Format (values [k]))) + "}";
+	}
+
+	public class JSONArray
+	{
+		readonly List<object> values = new List<object> ();
+
+		public JSONArray () { }
+		public JSONArray (IEnumerable<object> items) { values.AddRange (items); }
+
+		public virtual int length () => values.Count;
+		public virtual object get (int index) => index >= 0 && index < values.Count ? values [index] : throw new JSONException ("Index " + index + " out of range");
+		public virtual JSONArray put (object value) { values.Add (value); return this; }
+		public virtual int getInt (int index) => get (index) is int i ? i : get (index) is long l ? (int) l : throw new JSONException ("Value at " + index + " is not an int");
+		public virtual double getDouble (int index) => get (index) switch { int i => i, long l => l, double d => d, var v => throw new JSONException ("Value at " + index + " is not a double") };
+		public override string ToString () => "[" + string.Join (",", values.Select (JSONObject.Format)) + "]";
+	}
+}
+
+namespace android.content
+{
+	public class Context
+	{
+	}
+}
+
+namespace android.app
+{
+	public class Application : android.content.Context
+	{
+		public static readonly Application instance = new Application ();
+	}
+}
+
+namespace android.util
+{
+	public interface AttributeSet
+	{
+	}
+}
+
+namespace android.graphics
+{
+	public class Point
+	{
+		public int x, y;
+
+		public Point () { }
+		public Point (int x, int y) { this.x = x; this.y = y; }
+		public override bool Equals (object obj) => obj is Point p && p.x == x && p.y == y;
+		public override int GetHashCode () => x * 31 + y;
+		public override string ToString () => "Point(" + x + ", " + y + ")";
+	}
+
+	public class PointF
+	{
+		public float x, y;
+
+		public PointF () { }
+		public PointF (float x, float y) { this.x = x; this.y = y; }
+		public override bool Equals (object obj) => obj is PointF p && p.x == x && p.y == y;
+		public override int GetHashCode () => x.GetHashCode () * 31 + y.GetHashCode ();
+		public override string ToString () => "PointF(" + x + ", " + y + ")";
+	}
+
+	public class Rect
+	{
+		public int left, top, right, bottom;
+
+		public Rect () { }
+		public Rect (int left, int top, int right, int bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
+		public virtual int width () => right - left;
+		public virtual int height () => bottom - top;
+		public override bool Equals (object obj) => obj is Rect r && r.left == left && r.top == top && r.right == right && r.bottom == bottom;
+		public override int GetHashCode () => ((left * 31 + top) * 31 + right) * 31 + bottom;
+		public override string ToString () => "Rect(" + left + ", " + top + " - " + right + ", " + bottom + ")";
+	}
+
+	public class RectF
+	{
+		public float left, top, right, bottom;
+
+		public RectF () { }
+		public RectF (float left, float top, float right, float bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
+		public RectF (RectF r) : this (r.left, r.top, r.right, r.bottom) { }
+		public virtual float width () => right - left;
+		public virtual float height () => bottom - top;
+		public virtual bool contains (float x, float y) => left < right && top < bottom && x >= left && x < right && y >= top && y < bottom;
+		public override bool Equals (object obj) => obj is RectF r && r.left == left && r.top == top && r.right == right && r.bottom == bottom;
+		public override int GetHashCode () => HashCode.Combine (left, top, right, bottom);
+		public override string ToString () => "RectF(" + left + ", " + top + ", " + right + ", " + bottom + ")";
+	}
+
+	// An affine transform kept as scale and translation, as the SDK only maps image and view rectangles.
+	public class Matrix
+	{
+		public float scaleX = 1, scaleY = 1, translateX, translateY;
+
+		public virtual void setScale (float sx, float sy) { scaleX = sx; scaleY = sy; translateX = translateY = 0; }
+		public virtual void postTranslate (float dx, float dy) { translateX += dx; translateY += dy; }
+		public virtual void mapPoints (float [] pts)
+		{
+			for (int i = 0; i + 1 < pts.Length; i += 2) {
+				pts [i] = pts [i] * scaleX + translateX;
+				pts [i + 1] = pts [i + 1] * scaleY + translateY;
+			}
+		}
+	}
+
+	public class Bitmap
+	{
+		readonly int width, height;
+
+		public Bitmap (int width, int height) { this.width = width; this.height = height; }
+		public virtual int getWidth () => width;
+		public virtual int getHeight () => height;
+	}
+
+	public class Canvas
+	{
+	}
+}
+
+namespace android.view
+{
+	public class View
+	{
+		public View (android.content.Context context) { Context = context; }
+		public android.content.Context Context { get; }
+		public int visibility;
+		public virtual void setVisibility (int v) { visibility = v; }
+		public virtual int getVisibility () => visibility;
+
+		public interface OnClickListener
+		{
+			void onClick (View v);
+		}
+	}
+
+	public class ViewGroup : View
+	{
+		public readonly List<View> children = new List<View> ();
+
+		public ViewGroup (android.content.Context context) : base (context) { }
+		public virtual void addView (View v) { if (!children.Contains (v)) children.Add (v); }
+		public virtual void removeView (View v) => children.Remove (v);
+	}
+}
+
+namespace android.widget
+{
+	public class RelativeLayout : android.view.ViewGroup
+	{
+		public RelativeLayout (android.content.Context context) : base (context) { }
+	}
+
+	public class FrameLayout : android.view.ViewGroup
+	{
+		public FrameLayout (android.content.Context context) : base (context) { }
+	}
+}
+
+namespace android.media
+{
+	public abstract class Image
+	{
+	}
+}
+
+namespace android.location
+{
+	public class Location
+	{
+	}
+}
+
+namespace android.hardware
+{
+	public class Camera
+	{
+		public class Parameters
+		{
+		}
+	}
+}
