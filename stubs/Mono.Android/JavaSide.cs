@@ -216,6 +216,7 @@ namespace org.json
 
 		public virtual int getInt (string name) => get (name) switch {
 			int i => i,
+			float f => (int) f,
 			long l => (int) l,
 			double d => (int) d,
 			string s when int.TryParse (s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var p) => p,
@@ -224,6 +225,7 @@ namespace org.json
 
 		public virtual double getDouble (string name) => get (name) switch {
 			int i => i,
+			float f => f,
 			long l => l,
 			double d => d,
 			string s when double.TryParse (s, NumberStyles.Float, CultureInfo.InvariantCulture, out var p) => p,
