@@ -383,6 +383,12 @@ namespace android.graphics
 	public class Canvas
 	{
 	}
+
+	public class ImageFormat
+	{
+		public const int NV21 = 17;
+		public const int YUV_420_888 = 35;
+	}
 }
 
 namespace android.view
@@ -428,6 +434,46 @@ namespace android.media
 {
 	public abstract class Image
 	{
+		public abstract int getFormat ();
+		public abstract int getWidth ();
+		public abstract int getHeight ();
+		public abstract Plane [] getPlanes ();
+
+		public abstract class Plane
+		{
+			public abstract sbyte [] getBuffer ();
+			public abstract int getRowStride ();
+			public abstract int getPixelStride ();
+		}
+	}
+
+	// The stand-in's image: planes of bytes with their strides, as a camera or an ImageReader hands them out.
+	public class PlanarImage : Image
+	{
+		readonly int format, width, height;
+		readonly Plane [] planes;
+
+		public PlanarImage (int format, int width, int height, sbyte [][] data, int [] rowStrides, int [] pixelStrides)
+		{
+			(this.format, this.width, this.height) = (format, width, height);
+			planes = data.Select ((d, i) => (Plane) new BytePlane (d, rowStrides [i], pixelStrides [i])).ToArray ();
+		}
+
+		public override int getFormat () => format;
+		public override int getWidth () => width;
+		public override int getHeight () => height;
+		public override Plane [] getPlanes () => planes;
+
+		sealed class BytePlane : Plane
+		{
+			readonly sbyte [] data;
+			readonly int row, pixel;
+
+			public BytePlane (sbyte [] data, int row, int pixel) => (this.data, this.row, this.pixel) = (data, row, pixel);
+			public override sbyte [] getBuffer () => data;
+			public override int getRowStride () => row;
+			public override int getPixelStride () => pixel;
+		}
 	}
 }
 

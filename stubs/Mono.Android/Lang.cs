@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android's bound Java and Android classes (Java.Lang.Object and the framework types the binding names).
 using System;
+using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
@@ -421,6 +422,18 @@ namespace Android.Media
 	public abstract class Image : Java.Lang.Object
 	{
 		protected Image (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// The stand-in's way to make an image: its planes of bytes with their row and pixel strides.
+		public static Image FromPlanes (int format, int width, int height, byte [][] planes, int [] rowStrides, int [] pixelStrides)
+			=> GetObject<Image> (Jvm.Handle (new android.media.PlanarImage (format, width, height, planes.Select (p => (sbyte []) (Array) p.Clone ()).ToArray (), rowStrides, pixelStrides)), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/media/Image", DoNotGenerateAcw = true)]
+	internal class ImageInvoker : Image
+	{
+		public ImageInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 	}

@@ -170,7 +170,7 @@ namespace Android.Runtime
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => Items.Contains (JavaConvert.ToJava (item));
 		public bool Remove (T item) => Items.Remove (JavaConvert.ToJava (item));
-		public void CopyTo (T [] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T [] array, int arrayIndex) => Items.Select (JavaConvert.FromJava<T>).ToList ().CopyTo (array, arrayIndex);
 		public IEnumerator<T> GetEnumerator () => Items.ToList ().Select (JavaConvert.FromJava<T>).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
@@ -247,7 +247,7 @@ namespace Android.Runtime
 		public void Clear () => Items.Clear ();
 		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var v) && Equals (v, item.Value);
 		public bool ContainsKey (K key) => Items.ContainsKey (JavaConvert.ToJava (key));
-		public void CopyTo (KeyValuePair<K, V> [] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (KeyValuePair<K, V> [] array, int arrayIndex) => Pairs.ToList ().CopyTo (array, arrayIndex);
 		public bool Remove (K key) => Items.Remove (JavaConvert.ToJava (key));
 		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
 
@@ -258,8 +258,8 @@ namespace Android.Runtime
 			return found;
 		}
 
-		public IEnumerator<KeyValuePair<K, V>> GetEnumerator ()
-			=> Items.ToList ().Select (p => new KeyValuePair<K, V> (JavaConvert.FromJava<K> (p.Key), JavaConvert.FromJava<V> (p.Value))).GetEnumerator ();
+		IEnumerable<KeyValuePair<K, V>> Pairs => Items.ToList ().Select (p => new KeyValuePair<K, V> (JavaConvert.FromJava<K> (p.Key), JavaConvert.FromJava<V> (p.Value)));
+		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () => Pairs.GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaCollection<K>.FromHandle<JavaDictionary<K, V>> (handle);

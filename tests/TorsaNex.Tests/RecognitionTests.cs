@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Android.App;
+using DraveLix.Android.Recognition;
+using Xunit;
+using ZXing;
+
+namespace TorsaNex.Tests
+{
+	public class RecognitionTests
+	{
+		const int W = 640, H = 360;
+
+		static readonly byte [] TwoCodes = Frames.Gray (W, H, (BarcodeFormat.EAN_13, "4006381333931", 20, 40, 280, 140), (BarcodeFormat.QR_CODE, "https://evsanix.example/42", 380, 60, 200, 200));
+
+		static RecognitionContext NewContext () => RecognitionContext.Create (Application.Context, "key", new Java.IO.File ("/tmp"));
+
+		static ImageDescription Describe (int layout, int length)
+		{
+			var d = new ImageDescription { Width = W, Height = H, Layout = layout, FirstPlaneOffset = 0, FirstPlaneRowBytes = W };
+			if (layout == ImageDescription.ImageLayoutYpcrcb8u) {
+				d.SecondPlaneOffset = W * H;
+				d.SetSecondPlaneByteRowBytes (W);
+			}
+			d.SetMemorySize (length);
+			return d;
+		}
+
+		static (RecognitionContext, BarcodeScanner) NewScanner (params int [] symbologies)
+		{
+			var context = NewContext ();
+			var settings = BarcodeScannerSettings.CreateWithPreset (BarcodeScannerSettings.PresetNone);
+			foreach (var s in symbologies)
+				settings.EnableSymbology (s, true);
+			settings.MaxNumberOfCodesPerFrame = 5;
+			var scanner = BarcodeScanner.Create (context, settings);
+			Assert.True (scanner.WaitForSetupCompleted ());
+			context.StartNewFrameSequence ();
+			return (context, scanner);
+		}
+
+		[Fact]
+		public void DecodesEveryCodeOfAFrame ()
+		{
+			var (context, scanner) = NewScanner (Barcode.SymbologyEan13, Barcode.SymbologyQr);
+			foreach (var (layout, frame) in new [] { (ImageDescription.ImageLayoutGray8u, TwoCodes), (ImageDescription.ImageLayoutYpcrcb8u, Frames.Nv21 (TwoCodes)) }) {
+				scanner.Session.Clear ();
+				context.ProcessFrame (Describe (layout, frame.Length), frame);
+				var codes = scanner.Session.NewlyRecognizedCodes.OrderBy (c => c.SymbologyName).ToList ();
+				Assert.Equal (new [] { "ean13", "qr" }, codes.Select (c => c.SymbologyName));
+				Assert.Equal (new [] { "4006381333931", "https://evsanix.example/42" }, codes.Select (c => c.Data));
+				Assert.Equal (Encoding.UTF8.GetBytes ("4006381333931"), codes [0].GetRawData ());
+				Assert.Equal (new [] { Barcode.SymbologyEan13, Barcode.SymbologyQr }, codes.Select (c => c.Symbology));
+				Assert.All (codes, c => Assert.True (c.IsRecognized));
+				var qr = codes [1].Location;
+				Assert.InRange (qr.TopLeft.X, 380, qr.BottomRight.X);
+				Assert.InRange (qr.BottomRight.X, qr.TopLeft.X, 580);
+				Assert.InRange (qr.TopLeft.Y, 60, qr.BottomRight.Y);
+				Assert.InRange (qr.BottomRight.Y, qr.TopLeft.Y, 260);
+			}
+		}
+
+		[Fact]
+		public void SessionsFollowTheScannerSettings ()
+		{
+			var (context, scanner) = NewScanner (Barcode.SymbologyEan13);
+			var frame = TwoCodes;
+			void Process () => context.ProcessFrame (Describe (ImageDescription.ImageLayoutGray8u, frame.Length), frame);
+
+			Process ();
+			Assert.Equal (new [] { "4006381333931" }, scanner.Session.NewlyRecognizedCodes.Select (c => c.Data));
+			Process ();
+			Assert.Empty (scanner.Session.NewlyRecognizedCodes);
+			Assert.Single (scanner.Session.AllRecognizedCodes);
+
+			var settings = BarcodeScannerSettings.CreateWithPreset (BarcodeScannerSettings.PresetNone);
+			settings.EnableSymbology (Barcode.SymbologyEan13, true);
+			settings.EnableSymbology (Barcode.SymbologyQr, true);
+			settings.MaxNumberOfCodesPerFrame = 5;
+			settings.CodeDuplicateFilter = 0;
+			scanner.ApplySettings (settings);
+			Process ();
+			Assert.Equal (2, scanner.Session.NewlyRecognizedCodes.Count);
+			Assert.Equal (2, scanner.Session.AllRecognizedCodes.Count);
+			Assert.True (scanner.Session.LastProcessedFrameId > 0);
+
+			settings.MaxNumberOfCodesPerFrame = 1;
+			scanner.ApplySettings (settings);
+			Process ();
+			Assert.Single (scanner.Session.NewlyRecognizedCodes);
+
+			settings.MaxNumberOfCodesPerFrame = 5;
+			settings.SearchArea = new Android.Graphics.RectF (0.55f, 0, 1, 1);
+			scanner.ApplySettings (settings);
+			Process ();
+			Assert.Equal (new [] { Barcode.SymbologyQr }, scanner.Session.NewlyRecognizedCodes.Select (c => c.Symbology));
+
+			scanner.Session.Clear ();
+			Assert.Empty (scanner.Session.AllRecognizedCodes);
+			Assert.Empty (scanner.Session.NewlyLocalizedCodes);
+		}
+
+		[Fact]
+		public void BadFramesThrowContextStatusException ()
+		{
+			var (context, _) = NewScanner (Barcode.SymbologyEan13);
+			var e = Assert.Throws<ContextStatusException> (() => context.ProcessFrame (Describe (ImageDescription.ImageLayoutYpcrcb8u, TwoCodes.Length * 3 / 2), TwoCodes));
+			Assert.Equal (RecognitionContext.StatusInconsistentImageData, e.ErrorCode);
+			e = Assert.Throws<ContextStatusException> (() => context.ProcessFrame (Describe (ImageDescription.ImageLayoutUnknown, TwoCodes.Length), TwoCodes));
+			Assert.Equal (RecognitionContext.StatusUnsupportedImageData, e.ErrorCode);
+			context.EndFrameSequence ();
+			e = Assert.Throws<ContextStatusException> (() => context.ProcessFrame (Describe (ImageDescription.ImageLayoutGray8u, TwoCodes.Length), TwoCodes));
+			Assert.Equal (RecognitionContext.StatusFrameSequenceNotStarted, e.ErrorCode);
+		}
+
+		[Fact]
+		public void SymbologyNamesAndIdsAgreeWithTheEngine ()
+		{
+			Assert.Equal (Native.SC_SYMBOLOGY_EAN13_get (), Barcode.SymbologyEan13);
+			Assert.Equal (Native.SC_SYMBOLOGY_QR_get (), Barcode.SymbologyQr);
+			Assert.Equal (Native.SC_SYMBOLOGY_UNKNOWN_get (), Barcode.SymbologyUnknown);
+			Assert.Equal (29, Barcode.AllSymbologies.Distinct ().Count ());
+			foreach (var s in Barcode.AllSymbologies) {
+				var name = Barcode.SymbologyToString (s);
+				Assert.Equal (Native.Sc_symbology_to_string (s), name);
+				Assert.Equal (s, Barcode.SymbologyFromString (name));
+			}
+			Assert.Equal (Barcode.SymbologyUnknown, Barcode.SymbologyFromString ("no such code"));
+		}
+
+		[Fact]
+		public void HandMadeBarcodesAnswerThroughTheClassAndTheEngine ()
+		{
+			var b = new Barcode (Barcode.SymbologyCode128, "PART-0042");
+			var h = b.GetHandle ();
+			Assert.Equal ("PART-0042", b.Data);
+			Assert.Equal (Barcode.SymbologyCode128, b.Symbology);
+			Assert.Equal ("code128", b.SymbologyName);
+			Assert.Equal (Barcode.SymbologyCode128, Native.Sc_barcode_get_symbology (h));
+			Assert.Equal (9, Native.Sc_barcode_get_data_length (h));
+			var raw = new byte [9];
+			Native.Sc_barcode_fill_data (h, raw);
+			Assert.Equal (b.GetRawData (), raw);
+			var utf8 = Native.Sc_barcode_convert_data_to_utf8 (h);
+			Assert.Equal ("PART-0042", Native.ScData_c_str_get (utf8));
+			Assert.Equal (9L, Native.ScData_length_get (utf8));
+			var encodings = Native.Sc_barcode_get_data_encoding (h);
+			Assert.Equal (1L, Native.ScEncodingArray_size_get (encodings));
+			Assert.Equal (9L, Native.ScEncodingRange_end_get (Native.ScEncodingArray_encodings_get (encodings)));
+
+			Native.Sc_barcode_retain (h);
+			b.Destroy ();
+			Assert.Equal (0L, b.GetHandle ());
+			Assert.Equal (Barcode.SymbologyCode128, Native.Sc_barcode_get_symbology (h));
+			Native.Sc_barcode_release (h);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => Native.Sc_barcode_get_symbology (h));
+		}
+	}
+}
