@@ -397,9 +397,12 @@ namespace android.view
 	{
 		public View (android.content.Context context) { Context = context; }
 		public android.content.Context Context { get; }
-		public int visibility;
+		public int visibility, left, top, right, bottom;
 		public virtual void setVisibility (int v) { visibility = v; }
 		public virtual int getVisibility () => visibility;
+		public virtual void layout (int l, int t, int r, int b) { left = l; top = t; right = r; bottom = b; }
+		public virtual int getWidth () => right - left;
+		public virtual int getHeight () => bottom - top;
 
 		public interface OnClickListener
 		{
@@ -413,6 +416,14 @@ namespace android.view
 
 		public ViewGroup (android.content.Context context) : base (context) { }
 		public virtual void addView (View v) { if (!children.Contains (v)) children.Add (v); }
+
+		// A group lays its children out over its whole area.
+		public override void layout (int l, int t, int r, int b)
+		{
+			base.layout (l, t, r, b);
+			foreach (var c in children)
+				c.layout (0, 0, r - l, b - t);
+		}
 		public virtual void removeView (View v) => children.Remove (v);
 	}
 }
@@ -490,6 +501,10 @@ namespace android.hardware
 	{
 		public class Parameters
 		{
+			readonly Dictionary<string, string> values = new Dictionary<string, string> ();
+
+			public virtual void set (string key, string value) => values [key] = value;
+			public virtual string get (string key) => values.TryGetValue (key, out var v) ? v : null;
 		}
 	}
 }

@@ -1073,6 +1073,7 @@ namespace DraveLix.Android
         if (impl == null) {
           impl = new global::DraveLix.Android.Ocr.ITextRecognitionListenerImplementor();
           ImplTextRecognition = impl;
+          SetTextRecognitionListener (impl);
         }
 
         impl.Handler = value;

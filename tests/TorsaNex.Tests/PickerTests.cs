@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Com.Bridetor.Torsanex;
+using Com.Evsanix.Barcodepicker.Internal;
+using DraveLix.Android;
+using DraveLix.Android.Recognition;
+using Xunit;
+using ZXing;
+
+namespace TorsaNex.Tests
+{
+	// Each test points the camera at its own folder of frames, written as BMP files.
+	public class PickerTests : IDisposable
+	{
+		const int W = 480, H = 320;
+		readonly string folder = Path.Combine (Path.GetTempPath (), "evsanix-frames-" + Guid.NewGuid ().ToString ("N"));
+		readonly List<BarcodePicker> pickers = new List<BarcodePicker> ();
+
+		public PickerTests ()
+		{
+			Directory.CreateDirectory (folder);
+			Environment.SetEnvironmentVariable ("EVSANIX_CAMERA_FRAMES", folder);
+		}
+
+		public void Dispose ()
+		{
+			foreach (var p in pickers)
+				p.StopScanning ();
+			Environment.SetEnvironmentVariable ("EVSANIX_CAMERA_FRAMES", null);
+			Directory.Delete (folder, true);
+		}
+
+		void Frame (string name, byte [] gray)
+		{
+			int row = (W * 3 + 3) & ~3;
+			var bmp = new byte [54 + row * H];
+			void Put (int at, int value) => BitConverter.GetBytes (value).CopyTo (bmp, at);
+			bmp [0] = (byte) 'B';
+			bmp [1] = (byte) 'M';
+			Put (2, bmp.Length);
+			Put (10, 54);
+			Put (14, 40);
+			Put (18, W);
+			Put (22, H);
+			bmp [26] = 1;
+			bmp [28] = 24;
+			for (int y = 0; y < H; y++)
+				for (int x = 0; x < W; x++)
+					for (int c = 0; c < 3; c++)
+						bmp [54 + (H - 1 - y) * row + x * 3 + c] = gray [y * W + x];
+			File.WriteAllBytes (Path.Combine (folder, name + ".bmp"), bmp);
+		}
+
+		void CodeFrames ()
+		{
+			Frame ("1-ean", Frames.Gray (W, H, (BarcodeFormat.EAN_13, "4006381333931", 60, 60, 300, 150)));
+			Frame ("2-qr", Frames.Gray (W, H, (BarcodeFormat.QR_CODE, "picker qr", 120, 40, 220, 220)));
+		}
+
+		BarcodePicker Picker (bool qr = true, Action<ScanSettings> configure = null)
+		{
+			var settings = ScanSettings.Create ();
+			settings.SetSymbologyEnabled (Barcode.SymbologyEan13, true);
+			settings.SetSymbologyEnabled (Barcode.SymbologyQr, qr);
+			settings.CodeDuplicateFilter = -1;
+			configure?.Invoke (settings);
+			var picker = new BarcodePicker (Application.Context, settings);
+			pickers.Add (picker);
+			return picker;
+		}
+
+		static void Until (Func<bool> done, string what)
+		{
+			var end = DateTime.UtcNow.AddSeconds (20);
+			while (!done ()) {
+				Assert.True (DateTime.UtcNow < end, "timed out waiting for " + what);
+				Thread.Sleep (10);
+			}
+		}
+
+		class Runnable : Java.Lang.Object, Java.Lang.IRunnable
+		{
+			public int Runs;
+			public void Run () => Interlocked.Increment (ref Runs);
+		}
+
+		[Fact]
+		public void ScanReportsEachNewCodeOnce ()
+		{
+			CodeFrames ();
+			var picker = Picker ();
+			var scanned = new List<string> ();
+			var all = 0;
+			var frames = 0;
+			picker.Scan += (s, e) => {
+				lock (scanned)
+					scanned.AddRange (e.P0.NewlyRecognizedCodes.Select (c => c.SymbologyName + " " + c.Data));
+				all = e.P0.AllRecognizedCodes.Count;
+			};
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			picker.StartScanning ();
+			Until (() => frames >= 8, "frames");
+			lock (scanned)
+				Assert.Equal (new [] { "ean13 4006381333931", "qr picker qr" }, scanned.OrderBy (x => x));
+			Assert.Equal (2, all);
+			Assert.NotNull (picker.OverlayView);
+			Assert.NotEqual (IntPtr.Zero, new BarcodePicker (Application.Context).Handle);
+			Assert.NotNull (new BarcodePicker (Application.Context, (Android.Util.IAttributeSet) null).OverlayView);
+			Assert.NotNull (new BarcodePicker (Application.Context, null, 0).OverlayView);
+		}
+
+		[Fact]
+		public void SessionCallsWorkFromInsideTheHandler ()
+		{
+			CodeFrames ();
+			var picker = Picker (configure: s => s.CodeRejectionEnabled = true);
+			var allAfterReject = -1;
+			var allAfterClear = -1;
+			var scans = 0;
+			picker.Scan += (s, e) => {
+				var session = e.P0;
+				if (Interlocked.Increment (ref scans) == 1) {
+					session.RejectCode (session.NewlyRecognizedCodes [0]);
+					allAfterReject = session.AllRecognizedCodes.Count;
+				} else {
+					session.Clear ();
+					allAfterClear = session.AllRecognizedCodes.Count;
+					session.PauseScanning ();
+				}
+			};
+			var frames = 0;
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			picker.StartScanning ();
+			Until (() => allAfterClear >= 0, "the second scan");
+			Assert.Equal (0, allAfterReject);
+			Assert.Equal (0, allAfterClear);
+			Thread.Sleep (100);
+			var paused = frames;
+			Thread.Sleep (200);
+			Assert.Equal (paused, frames);
+
+			var resumed = new Runnable ();
+			picker.ResumeScanning (resumed);
+			Until (() => frames > paused, "frames after resuming");
+			var stopped = new Runnable ();
+			picker.StopScanning (stopped);
+			Thread.Sleep (100);
+			var atStop = frames;
+			Thread.Sleep (200);
+			Assert.Equal (atStop, frames);
+			Assert.Equal ((1, 1), (resumed.Runs, stopped.Runs));
+
+			var started = new Runnable ();
+			picker.StartScanning (false, started);
+			Until (() => frames > atStop, "frames after a new start");
+			picker.PauseScanning (started);
+			Assert.Equal (2, started.Runs);
+		}
+
+		[Fact]
+		public void StopFromTheHandlerEndsTheFrames ()
+		{
+			CodeFrames ();
+			var picker = Picker ();
+			var frames = 0;
+			picker.Scan += (s, e) => e.P0.StopScanning ();
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			picker.StartScanning (false);
+			Until (() => frames > 0, "a frame");
+			Thread.Sleep (150);
+			var atStop = frames;
+			Thread.Sleep (200);
+			Assert.Equal (atStop, frames);
+		}
+
+		[Fact]
+		public void AppliedSettingsChangeWhatIsFound ()
+		{
+			CodeFrames ();
+			var picker = Picker (qr: false);
+			var found = new List<int> ();
+			picker.Scan += (s, e) => { lock (found) found.AddRange (e.P0.NewlyRecognizedCodes.Select (c => c.Symbology)); };
+			ProcessFrameEventArgs last = null;
+			picker.ProcessFrame += (s, e) => last = e;
+			picker.StartScanning ();
+			Until (() => { lock (found) return found.Contains (Barcode.SymbologyEan13); }, "the EAN-13 code");
+			Thread.Sleep (200);
+			lock (found)
+				Assert.DoesNotContain (Barcode.SymbologyQr, found);
+			Assert.Equal ((W, H, W * H * 3 / 2), (last.P1, last.P2, last.P0.Length));
+			Assert.NotNull (last.P3);
+
+			var settings = ScanSettings.Create ();
+			settings.SetSymbologyEnabled (Barcode.SymbologyQr, true);
+			var applied = new Runnable ();
+			picker.ApplyScanSettings (settings, applied);
+			Assert.Equal (1, applied.Runs);
+			Until (() => { lock (found) return found.Contains (Barcode.SymbologyQr); }, "the QR code");
+		}
+
+		[Fact]
+		public void WarningsComeFromTheFrame ()
+		{
+			var flat = Enumerable.Repeat ((byte) 120, W * H).ToArray ();
+			var glare = Enumerable.Range (0, W * H).Select (i => (byte) (i % W < W / 2 ? 255 : (i / W) % 256)).ToArray ();
+			Frame ("1-flat", flat);
+			Frame ("2-glare", glare);
+			var picker = Picker ();
+			var seen = new HashSet<int> ();
+			EventHandler<WarningsEventArgs> handler = (s, e) => { lock (seen) foreach (var w in e.P0) seen.Add (w.IntValue ()); };
+			picker.Warnings += handler;
+			picker.StartScanning ();
+			Until (() => { lock (seen) return seen.Count == 2; }, "both warnings");
+			Assert.Contains (BarcodePicker.NotEnoughContrastWarning, seen);
+			Assert.Contains (BarcodePicker.TooMuchGlareWarning, seen);
+			picker.Warnings -= handler;
+			lock (seen)
+				seen.Clear ();
+			Thread.Sleep (200);
+			Assert.Empty (seen);
+		}
+
+		[Fact]
+		public void LicenceIsRefusedWhenScanningStarts ()
+		{
+			foreach (var key in new [] { "some-real-looking-key", null }) {
+				EvsanixLicense.AppKey = key;
+				var picker = Picker ();
+				string message = null;
+				picker.LicenseValidation += (s, e) => message = e.P0;
+				picker.StartScanning ();
+				Assert.False (string.IsNullOrEmpty (message));
+			}
+		}
+
+		[Fact]
+		public void PropertyChangesAreReported ()
+		{
+			var picker = Picker ();
+			var changes = new List<(int, int)> ();
+			picker.PropertyChange += (s, e) => changes.Add ((e.P0, e.P1));
+			picker.SwitchTorchOn (true);
+			picker.SwitchTorchOn (false);
+			var settings = ScanSettings.Create ();
+			settings.CameraFacingPreference = ScanSettings.CameraFacingFront;
+			settings.RecognitionMode = ScanSettings.RecognitionModeCodeAndText;
+			settings.RelativeZoom = 0.5f;
+			picker.ApplyScanSettings (settings);
+			Assert.Equal (new [] {
+				(PropertyChangeListener.Torch, 1), (PropertyChangeListener.Torch, 0), (PropertyChangeListener.SwitchCamera, ScanSettings.CameraFacingFront),
+				(PropertyChangeListener.RecognitionMode, ScanSettings.RecognitionModeCodeAndText), (PropertyChangeListener.RelativeZoom, 50),
+			}, changes);
+		}
+
+		[Fact]
+		public void PickerFactsAndPointConversion ()
+		{
+			var picker = Picker ();
+			// Before any frame the picker assumes the camera's 1280 x 720 frames on its 1080 x 1920 screen: a scale of 2.667, centred.
+			var p = picker.ConvertPointToPickerCoordinates (new Android.Graphics.Point (640, 360));
+			Assert.Equal ((540, 960), (p.X, p.Y));
+			var corner = picker.ConvertPointToPickerCoordinates (new Android.Graphics.Point (0, 0));
+			Assert.Equal ((-1167, 0), (corner.X, corner.Y));
+			Assert.True (BarcodePicker.CanRunPortraitPicker ());
+			Assert.Equal (RecognitionContext.Version, BarcodePicker.Version);
+			new BuildConfig ();
+			Assert.Equal ("com.bridetor.torsanex", BuildConfig.ApplicationId);
+		}
+
+		[Fact]
+		public void TextRecognitionIsRegisteredButFindsNothing ()
+		{
+			CodeFrames ();
+			var picker = Picker (configure: s => s.RecognitionMode = ScanSettings.RecognitionModeText);
+			var texts = 0;
+			var scans = 0;
+			var frames = 0;
+			picker.TextRecognition = t => Interlocked.Increment (ref texts);
+			Assert.NotNull (picker.TextRecognition);
+			picker.Scan += (s, e) => Interlocked.Increment (ref scans);
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			picker.StartScanning ();
+			Until (() => frames >= 4, "frames");
+			Assert.Equal ((0, 0), (texts, scans));
+			Assert.False (Com.Evsanix.Barcodepicker.Internal.Ocr.TextScanner.Enabled);
+		}
+
+		[Fact]
+		public void TheInterfaceInvokerDrivesTheSamePicker ()
+		{
+			CodeFrames ();
+			var picker = Picker ();
+			var frames = 0;
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			var invokerType = typeof (BarcodePicker).Assembly.GetType ("Com.Evsanix.Barcodepicker.Internal.IBarcodePickerInterfaceInvoker");
+			var face = (IBarcodePickerInterface) Activator.CreateInstance (invokerType, picker.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var done = new Runnable ();
+			face.StartScanning (false, done);
+			Until (() => frames > 0, "frames");
+			face.PauseScanning (done);
+			Thread.Sleep (100);
+			var paused = frames;
+			Thread.Sleep (200);
+			Assert.Equal (paused, frames);
+			face.StopScanning (done);
+			Assert.Equal (3, done.Runs);
+			Assert.Equal (picker.OverlayView.Handle, face.OverlayView.Handle);
+		}
+	}
+}
