@@ -269,12 +269,12 @@ namespace com.evsanix.barcodepicker
 				onLicense?.failedToValidateLicense (message);
 				overlay.didFail (message);
 			}
+			onScanStateChanged (paused ? STATE_PAUSED : STATE_ACTIVE);
 			lock (gate) {
 				context.startNewFrameSequence ();
 				if (!camera.IsOpen)
 					camera.Open (OnFrame);
 			}
-			onScanStateChanged (paused ? STATE_PAUSED : STATE_ACTIVE);
 			done?.run ();
 		}
 
