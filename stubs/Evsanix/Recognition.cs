@@ -29,6 +29,7 @@ namespace com.evsanix.recognition
 			public byte [] Data = new byte [0];
 			public Point [] Location = { new Point (), new Point (), new Point (), new Point () };
 			public bool Recognized = true, ColorInverted, Gs1;
+			public int SymbolCount = 1, CompositeFlag = Barcode.SC_COMPOSITE_FLAG_NONE;
 			public long FrameId, TrackingId;
 			public string Key => Symbology + ":" + Convert.ToBase64String (Data);
 		}
@@ -51,9 +52,9 @@ namespace com.evsanix.recognition
 		public static void sc_barcode_retain (long h) => Retain (h);
 		public static void sc_barcode_release (long h) => Release (h);
 		public static int sc_barcode_get_symbology (long h) => Get<BarcodeData> (h).Symbology;
-		public static int sc_barcode_get_symbol_count (long h) => 1;
+		public static int sc_barcode_get_symbol_count (long h) => Get<BarcodeData> (h).SymbolCount;
 		public static long sc_barcode_get_frame_id (long h) => Get<BarcodeData> (h).FrameId;
-		public static int sc_barcode_get_composite_flag (long h) => Barcode.SC_COMPOSITE_FLAG_NONE;
+		public static int sc_barcode_get_composite_flag (long h) => Get<BarcodeData> (h).CompositeFlag;
 		public static int sc_barcode_is_recognized (long h) => Get<BarcodeData> (h).Recognized ? 1 : 0;
 		public static int sc_barcode_is_color_inverted (long h) => Get<BarcodeData> (h).ColorInverted ? 1 : 0;
 		public static int sc_barcode_is_gs1_data_carrier (long h) => Get<BarcodeData> (h).Gs1 ? 1 : 0;

@@ -70,6 +70,7 @@ namespace com.evsanix.recognition
 			public string Text;
 			public Point [] Location;
 			public bool Inverted, Gs1;
+			public int Symbols = 1;
 		}
 
 		// Decodes the codes of the enabled symbologies inside the settings' search area, at most maxNumberOfCodesPerFrame of them.
@@ -105,8 +106,10 @@ namespace com.evsanix.recognition
 				int x0 = (int) pts.Min (p => p.X) + left, x1 = (int) Math.Ceiling (pts.Max (p => p.X)) + left;
 				int y0 = (int) pts.Min (p => p.Y) + top, y1 = Math.Max (y0 + 1, (int) Math.Ceiling (pts.Max (p => p.Y)) + top);
 				var id = r.ResultMetadata != null && r.ResultMetadata.TryGetValue (ResultMetadataType.SYMBOLOGY_IDENTIFIER, out var sid) ? sid as string : null;
+				// A structured-append symbol says how many symbols make up the whole code in its low four bits.
+				var sequence = r.ResultMetadata != null && r.ResultMetadata.TryGetValue (ResultMetadataType.STRUCTURED_APPEND_SEQUENCE, out var seq) ? (int) seq : -1;
 				found.Add (new Found {
-					Symbology = symbology, Text = r.Text, Inverted = inverted,
+					Symbology = symbology, Text = r.Text, Inverted = inverted, Symbols = sequence >= 0 ? (sequence & 0x0F) + 1 : 1,
 					Gs1 = id == "]C1" || id == "]Q3" || id == "]d2" || id == "]e0" || r.BarcodeFormat == BarcodeFormat.RSS_14 || r.BarcodeFormat == BarcodeFormat.RSS_EXPANDED,
 					Location = new [] { new Point (x0, y0), new Point (x1, y0), new Point (x1, y1), new Point (x0, y1) },
 				});
@@ -154,7 +157,7 @@ namespace com.evsanix.recognition
 				}
 				LastFrameId = frameId;
 				foreach (var f in found) {
-					var b = new BarcodeData { Symbology = f.Symbology, Data = Encoding.UTF8.GetBytes (f.Text), Location = f.Location, FrameId = frameId, ColorInverted = f.Inverted, Gs1 = f.Gs1 };
+					var b = new BarcodeData { Symbology = f.Symbology, Data = Encoding.UTF8.GetBytes (f.Text), Location = f.Location, FrameId = frameId, ColorInverted = f.Inverted, Gs1 = f.Gs1, SymbolCount = f.Symbols };
 					var key = b.Key;
 					Seen [key] = now;
 					if (Reported.TryGetValue (key, out var t) && (s.codeDuplicateFilter < 0 || now - t < s.codeDuplicateFilter))

@@ -442,7 +442,7 @@ namespace Android.Runtime
 			var name = t.IsInterface ? t.GetCustomAttribute<RegisterAttribute> (false)?.Connector : null;
 			if (string.IsNullOrEmpty (name))
 				name = t.FullName + "Invoker";
-			return t.Assembly.GetType (name) ?? throw new InvalidCastException ("No invoker for " + t);
+			return t.Assembly.GetType (name.Replace ('/', '+')) ?? throw new InvalidCastException ("No invoker for " + t);
 		}
 
 		// managed code seen from Java: the connectors of a managed type
@@ -473,7 +473,7 @@ namespace Android.Runtime
 					foreach (var r in m.GetCustomAttributes<RegisterAttribute> (false))
 						if (!string.IsNullOrEmpty (r.Connector)) {
 							var parts = r.Connector.Split (new [] { ':' }, 2);
-							var type = parts.Length > 1 ? Type.GetType (parts [1], true) : owner;
+							var type = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : owner;
 							var getter = type.GetMethod (parts [0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
 							if (getter != null)
 								map [r.Name + r.Signature.Substring (0, r.Signature.IndexOf (')') + 1)] = (Delegate) getter.Invoke (null, null);

@@ -34,26 +34,7 @@ namespace TorsaNex.Tests
 			Directory.Delete (folder, true);
 		}
 
-		void Frame (string name, byte [] gray)
-		{
-			int row = (W * 3 + 3) & ~3;
-			var bmp = new byte [54 + row * H];
-			void Put (int at, int value) => BitConverter.GetBytes (value).CopyTo (bmp, at);
-			bmp [0] = (byte) 'B';
-			bmp [1] = (byte) 'M';
-			Put (2, bmp.Length);
-			Put (10, 54);
-			Put (14, 40);
-			Put (18, W);
-			Put (22, H);
-			bmp [26] = 1;
-			bmp [28] = 24;
-			for (int y = 0; y < H; y++)
-				for (int x = 0; x < W; x++)
-					for (int c = 0; c < 3; c++)
-						bmp [54 + (H - 1 - y) * row + x * 3 + c] = gray [y * W + x];
-			File.WriteAllBytes (Path.Combine (folder, name + ".bmp"), bmp);
-		}
+		void Frame (string name, byte [] gray) => Frames.WriteBmp (Path.Combine (folder, name + ".bmp"), gray, W, H);
 
 		void CodeFrames ()
 		{
