@@ -497,8 +497,14 @@ namespace android.location
 
 namespace android.hardware
 {
+	// A device's camera: the stand-in opens one camera whose parameters keep what is set on them.
 	public class Camera
 	{
+		readonly Parameters parameters = new Parameters ();
+
+		public static Camera open () => new Camera ();
+		public virtual Parameters getParameters () => parameters;
+
 		public class Parameters
 		{
 			readonly Dictionary<string, string> values = new Dictionary<string, string> ();

@@ -459,12 +459,17 @@ namespace Android.Hardware
 		{
 		}
 
+		public static Camera Open () => GetObject<Camera> (Jvm.Handle (android.hardware.Camera.open ()), JniHandleOwnership.TransferLocalRef);
+		public Parameters GetParameters () => GetObject<Parameters> (Jvm.Handle (((android.hardware.Camera) JavaObject).getParameters ()), JniHandleOwnership.TransferLocalRef);
+
 		[Register ("android/hardware/Camera$Parameters", DoNotGenerateAcw = true)]
 		public class Parameters : Java.Lang.Object
 		{
 			protected Parameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
+
+			public string Get (string key) => ((android.hardware.Camera.Parameters) JavaObject).get (key);
 		}
 	}
 }
