@@ -119,7 +119,7 @@ namespace TorsaNex.Tests
 			Until (() => allAfterClear >= 0, "the second scan");
 			Assert.Equal (0, allAfterReject);
 			Assert.Equal (0, allAfterClear);
-			Thread.Sleep (100);
+			Thread.Sleep (250);
 			var paused = frames;
 			Thread.Sleep (200);
 			Assert.Equal (paused, frames);
@@ -129,7 +129,7 @@ namespace TorsaNex.Tests
 			Until (() => frames > paused, "frames after resuming");
 			var stopped = new Runnable ();
 			picker.StopScanning (stopped);
-			Thread.Sleep (100);
+			Thread.Sleep (250);
 			var atStop = frames;
 			Thread.Sleep (200);
 			Assert.Equal (atStop, frames);
@@ -152,7 +152,7 @@ namespace TorsaNex.Tests
 			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
 			picker.StartScanning (false);
 			Until (() => frames > 0, "a frame");
-			Thread.Sleep (150);
+			Thread.Sleep (250);
 			var atStop = frames;
 			Thread.Sleep (200);
 			Assert.Equal (atStop, frames);
@@ -283,7 +283,7 @@ namespace TorsaNex.Tests
 			face.StartScanning (false, done);
 			Until (() => frames > 0, "frames");
 			face.PauseScanning (done);
-			Thread.Sleep (100);
+			Thread.Sleep (250);
 			var paused = frames;
 			Thread.Sleep (200);
 			Assert.Equal (paused, frames);

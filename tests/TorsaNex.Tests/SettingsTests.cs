@@ -49,6 +49,7 @@ namespace TorsaNex.Tests
 			s.RestrictedAreaScanningEnabled = true;
 			s.UseCaseLocationHintEnabled = true;
 			s.WorkingRange = ScanSettings.WorkingRangeLong;
+			s.MicroDataMatrixEnabled = true;
 			s.SetScanningHotSpot (0.3f, 0.7f);
 			s.ScanningHotSpotHeight = 0.1f;
 			s.SetActiveScanningArea (ScanSettings.OrientationPortrait, new RectF (0.1f, 0.2f, 0.9f, 0.4f));
@@ -78,6 +79,7 @@ namespace TorsaNex.Tests
 				Assert.Equal (ScanSettings.RecognitionModeCodeAndText, c.RecognitionMode);
 				Assert.Equal (0.25f, c.RelativeZoom);
 				Assert.Equal (ScanSettings.WorkingRangeLong, c.WorkingRange);
+				Assert.True (c.MicroDataMatrixEnabled);
 				Assert.Equal ((0.3f, 0.7f), (c.ScanningHotSpot.X, c.ScanningHotSpot.Y));
 				Assert.Equal (0.1f, c.ScanningHotSpotHeight);
 				var a = c.GetActiveScanningArea (ScanSettings.OrientationPortrait);
@@ -96,6 +98,32 @@ namespace TorsaNex.Tests
 			Assert.True (s.IsSymbologyEnabled (Barcode.SymbologyEan13));
 			Assert.Equal (5, s.MaxNumberOfCodesPerFrame);
 			Assert.Equal (-1, s.GetProperty ("not set"));
+		}
+
+		[Fact]
+		public void ScannerSettingsKeepTheirValuesThroughJsonAndClone ()
+		{
+			var s = BarcodeScannerSettings.CreateWithPreset (BarcodeScannerSettings.PresetEnableSingleFrameMode);
+			Assert.Equal (0, s.CodeDuplicateFilter);
+			s.CodeDirectionHint = BarcodeScanner.CodeDirectionVertical;
+			s.CodeLocationArea1d = new RectF (0, 0.4f, 1, 0.6f);
+			s.CodeLocationArea2d = new RectF (0.2f, 0.2f, 0.8f, 0.8f);
+			s.CodeLocationConstraint1d = BarcodeScannerSettings.CodeLocationRestrict;
+			s.CodeLocationConstraint2d = BarcodeScannerSettings.CodeLocationHint;
+			s.FocusMode = BarcodeScannerSettings.CameraFocusModeManual;
+			s.SearchArea = new RectF (0.1f, 0.1f, 0.9f, 0.9f);
+			s.SetProperty ("timeout", 40);
+			s.EnableSymbology (Barcode.SymbologyDataMatrix, true);
+			foreach (var c in new [] { s, s.Clone (), BarcodeScannerSettings.CreateWithJson (s.ToJSON ().ToString ()) }) {
+				Assert.Equal (BarcodeScanner.CodeDirectionTopToBottom | BarcodeScanner.CodeDirectionBottomToTop, c.CodeDirectionHint);
+				Assert.Equal ((0.4f, 0.8f), (c.CodeLocationArea1d.Top, c.CodeLocationArea2d.Bottom));
+				Assert.Equal ((BarcodeScannerSettings.CodeLocationRestrict, BarcodeScannerSettings.CodeLocationHint), (c.CodeLocationConstraint1d, c.CodeLocationConstraint2d));
+				Assert.Equal (BarcodeScannerSettings.CameraFocusModeManual, c.FocusMode);
+				Assert.Equal (0.9f, c.SearchArea.Right);
+				Assert.Equal (40, c.GetProperty ("timeout"));
+				Assert.True (c.GetSymbologySettings (Barcode.SymbologyDataMatrix).Enabled);
+			}
+			Assert.Equal (-1, s.GetProperty ("unset"));
 		}
 
 		[Fact]
