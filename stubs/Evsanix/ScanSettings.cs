@@ -238,6 +238,7 @@ namespace com.evsanix.barcodepicker
 		}
 	}
 
+	// A scan case's states: standby, active and off, numbered as the callers leave them open.
 	public class ScanCase
 	{
 		public const int STATE_STANDBY = 1;
