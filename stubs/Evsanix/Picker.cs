@@ -365,8 +365,7 @@ namespace com.evsanix.barcodepicker
 
 		void onFrameCompleted (ScanSession s, sbyte [] frame, int w, int h)
 		{
-			if (s.getNewlyRecognizedCodes ().Count > 0)
-				onScan?.didScan (s);
+			onFrameCompleted (s);
 			onProcess?.didProcess (frame, w, h, s);
 		}
 
