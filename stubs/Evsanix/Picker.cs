@@ -335,7 +335,10 @@ namespace com.evsanix.barcodepicker
 					}
 				}
 			}
-			var warnings = Warnings (frame, w, h);
+			bool listened;
+			lock (gate)
+				listened = warningsListeners.Count > 0;
+			var warnings = listened ? Warnings (frame, w, h) : new java.util.HashSet ();
 			if (warnings.Count > 0)
 				onWarnings (warnings);
 			onFrameCompleted (session, frame, w, h);

@@ -24,6 +24,7 @@ namespace Android.Runtime
 		static readonly Dictionary<Type, Dictionary<string, Delegate>> connectors = new Dictionary<Type, Dictionary<string, Delegate>> ();
 		static readonly Dictionary<MethodBase, Func<object, object [], object>> nonvirtual = new Dictionary<MethodBase, Func<object, object [], object>> ();
 		static readonly List<(Type type, MethodBase method, Type [] parameters)> methodIds = new List<(Type, MethodBase, Type [])> { default };
+		static readonly Dictionary<(Type, string), (MethodInfo, Type [])> resolved = new Dictionary<(Type, string), (MethodInfo, Type [])> ();
 		static readonly ProxyGenerator proxies = new ProxyGenerator ();
 		static bool classPathLoaded;
 
@@ -305,15 +306,26 @@ namespace Android.Runtime
 			}
 		}
 
+		// An encoded member "name.(sig)ret" of a class, looked up once.
+		static (MethodInfo method, Type [] types) Resolve (Type cls, string encoded)
+		{
+			lock (gate)
+				if (resolved.TryGetValue ((cls, encoded), out var r))
+					return r;
+			var dot = encoded.IndexOf (".(");
+			var types = Parameters (encoded.Substring (dot + 1));
+			var found = (FindMethod (cls, encoded.Substring (0, dot), types), types);
+			lock (gate)
+				resolved [(cls, encoded)] = found;
+			return found;
+		}
+
 		public static unsafe object CallInstance (JniPeerMembers members, string encoded, IJavaPeerable self, JniArgumentValue* args, bool? virtualCall)
 		{
-			var dot = encoded.IndexOf (".(");
-			var name = encoded.Substring (0, dot);
-			var types = Parameters (encoded.Substring (dot + 1));
 			var target = Object (((IJavaObject) self).Handle);
 			var onVirtual = virtualCall ?? UsesVirtualDispatch (self);
-			var cls = onVirtual ? target.GetType () : NonVirtualClass (members, self);
-			return Invoke (FindMethod (cls, name, types), target, Arguments (types, args), onVirtual);
+			var (method, types) = Resolve (onVirtual ? target.GetType () : NonVirtualClass (members, self), encoded);
+			return Invoke (method, target, Arguments (types, args), onVirtual);
 		}
 
 		static bool UsesVirtualDispatch (IJavaPeerable self)
@@ -330,10 +342,9 @@ namespace Android.Runtime
 
 		public static unsafe object CallStatic (JniPeerMembers members, string encoded, JniArgumentValue* args)
 		{
-			var dot = encoded.IndexOf (".(");
-			var types = Parameters (encoded.Substring (dot + 1));
 			var cls = FindClass (members.JniPeerTypeName) ?? throw new java.lang.NoClassDefFoundError (members.JniPeerTypeName);
-			return Invoke (FindMethod (cls, encoded.Substring (0, dot), types), null, Arguments (types, args));
+			var (method, types) = Resolve (cls, encoded);
+			return Invoke (method, null, Arguments (types, args));
 		}
 
 		public static IntPtr MethodId (IntPtr kls, string name, string sig)
