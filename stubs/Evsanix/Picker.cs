@@ -59,28 +59,28 @@ namespace com.evsanix.barcodepicker.@internal
 	sealed class FolderCamera
 	{
 		public const string Folder = "EVSANIX_CAMERA_FRAMES";
-		volatile bool open;
+		volatile Thread thread;
 
-		public bool IsOpen => open;
+		public bool IsOpen => thread != null;
+		// True on the thread of the camera's last opening only: a thread left from before a restart delivers nothing more.
+		public bool IsCurrent => thread == Thread.CurrentThread;
 
 		public void Open (Action<sbyte [], int, int> sink)
 		{
 			var frames = Load ();
-			open = true;
-			if (frames.Count == 0)
-				return;
-			new Thread (() => {
-				while (open)
+			thread = new Thread (() => {
+				while (frames.Count > 0 && IsCurrent)
 					foreach (var (frame, w, h) in frames) {
-						if (!open)
+						if (!IsCurrent)
 							break;
 						sink ((sbyte []) frame.Clone (), w, h);
 						Thread.Sleep (15);
 					}
-			}) { IsBackground = true, Name = "evsanix camera" }.Start ();
+			}) { IsBackground = true, Name = "evsanix camera" };
+			thread.Start ();
 		}
 
-		public void Close () => open = false;
+		public void Close () => thread = null;
 
 		static List<(sbyte [], int, int)> Load ()
 		{
@@ -318,12 +318,14 @@ namespace com.evsanix.barcodepicker
 
 		void OnFrame (sbyte [] frame, int w, int h)
 		{
+			bool scanned;
 			lock (gate) {
-				if (state != STATE_ACTIVE || !camera.IsOpen)
+				if (state != STATE_ACTIVE || !camera.IsCurrent)
 					return;
 				(frameWidth, frameHeight) = (w, h);
 				// Text recognition is compiled out of this SDK (TextScanner.ENABLED is false): the text mode recognizes nothing.
-				if (settings.getRecognitionMode () != ScanSettings.RECOGNITION_MODE_TEXT) {
+				scanned = settings.getRecognitionMode () != ScanSettings.RECOGNITION_MODE_TEXT;
+				if (scanned) {
 					var d = new ImageDescription { width = w, height = h, layout = ImageDescription.IMAGE_LAYOUT_YPCRCB_8U, firstRowBytes = w, secondOffset = w * h, secondRowBytes = w, memorySize = frame.Length };
 					try {
 						context.processFrame (d, frame);
@@ -341,7 +343,7 @@ namespace com.evsanix.barcodepicker
 			var warnings = listened ? Warnings (frame, w, h) : new java.util.HashSet ();
 			if (warnings.Count > 0)
 				onWarnings (warnings);
-			onFrameCompleted (session, frame, w, h);
+			onFrameCompleted (session, frame, w, h, scanned);
 		}
 
 		// Not enough contrast: the 5th and 95th luma percentiles lie within 32 levels; too much glare: a fifth of the pixels is saturated.
@@ -366,9 +368,11 @@ namespace com.evsanix.barcodepicker
 			return set;
 		}
 
-		void onFrameCompleted (ScanSession s, sbyte [] frame, int w, int h)
+		// A frame the scanner did not process reports no codes.
+		void onFrameCompleted (ScanSession s, sbyte [] frame, int w, int h, bool scanned)
 		{
-			onFrameCompleted (s);
+			if (scanned)
+				onFrameCompleted (s);
 			onProcess?.didProcess (frame, w, h, s);
 		}
 

@@ -69,7 +69,7 @@ namespace com.evsanix.recognition
 			public int Symbology;
 			public string Text;
 			public Point [] Location;
-			public bool Inverted, Gs1;
+			public bool Inverted, Gs1, Recognized = true;
 			public int Symbols = 1;
 		}
 
@@ -90,8 +90,43 @@ namespace com.evsanix.recognition
 			Collect (found, reader.DecodeMultiple (source), false, left, top);
 			if (enabled.Any (f => s.getSymbologySettings (f.symbology).isColorInvertedEnabled ()))
 				Collect (found, reader.DecodeMultiple (source.invert ()), true, left, top);
-			return found.Where (f => !f.Inverted || s.getSymbologySettings (f.Symbology).isColorInvertedEnabled ())
+			found = found.Where (f => !f.Inverted || s.getSymbologySettings (f.Symbology).isColorInvertedEnabled ())
 				.Where (f => Allowed (f, s, lum)).Take (Math.Max (0, s.maxNumberOfCodesPerFrame)).ToList ();
+			return found.Concat (Locate (source, s, found, left, top).Where (f => Allowed (f, s, lum))).ToList ();
+		}
+
+		// Codes whose pattern is found but that were not decoded: ZXing.Net's 2D detectors locate a symbol without decoding it.
+		static List<Found> Locate (LuminanceSource source, BarcodeScannerSettings s, List<Found> decoded, int left, int top)
+		{
+			var bits = new HybridBinarizer (source).BlackMatrix;
+			var hints = new Dictionary<DecodeHintType, object> { [DecodeHintType.TRY_HARDER] = true };
+			var located = new List<(int, ResultPoint [])> ();
+			if (s.isEnabled (Barcode.SYMBOLOGY_QR))
+				located.AddRange (new ZXing.Multi.QrCode.Internal.MultiDetector (bits).detectMulti (hints).Select (r => (Barcode.SYMBOLOGY_QR, r.Points)));
+			if (s.isEnabled (Barcode.SYMBOLOGY_DATA_MATRIX))
+				located.Add ((Barcode.SYMBOLOGY_DATA_MATRIX, new ZXing.Datamatrix.Internal.Detector (bits).detect ()?.Points));
+			if (s.isEnabled (Barcode.SYMBOLOGY_AZTEC))
+				located.Add ((Barcode.SYMBOLOGY_AZTEC, new ZXing.Aztec.Internal.Detector (bits).detect ()?.Points));
+			if (s.isEnabled (Barcode.SYMBOLOGY_PDF417))
+				located.AddRange ((ZXing.PDF417.Internal.Detector.detect (new BinaryBitmap (new HybridBinarizer (source)), hints, true)?.Points ?? new List<ResultPoint []> ())
+					.Select (p => (Barcode.SYMBOLOGY_PDF417, p)));
+			var found = new List<Found> ();
+			foreach (var (symbology, points) in located.Where (l => l.Item2 != null)) {
+				var box = Box (points, left, top);
+				int cx = (box [0].x + box [2].x) / 2, cy = (box [0].y + box [2].y) / 2;
+				if (!decoded.Concat (found).Any (f => f.Location [0].x <= cx && cx <= f.Location [2].x && f.Location [0].y <= cy && cy <= f.Location [2].y))
+					found.Add (new Found { Symbology = symbology, Location = box, Recognized = false });
+			}
+			return found;
+		}
+
+		// The upright box around a code's result points, in frame coordinates.
+		static Point [] Box (IEnumerable<ResultPoint> points, int left, int top)
+		{
+			var pts = points.Where (p => p != null).ToList ();
+			int x0 = (int) pts.Min (p => p.X) + left, x1 = (int) Math.Ceiling (pts.Max (p => p.X)) + left;
+			int y0 = (int) pts.Min (p => p.Y) + top, y1 = Math.Max (y0 + 1, (int) Math.Ceiling (pts.Max (p => p.Y)) + top);
+			return new [] { new Point (x0, y0), new Point (x1, y0), new Point (x1, y1), new Point (x0, y1) };
 		}
 
 		static int Clamp (int v, int max) => Math.Max (0, Math.Min (max, v));
@@ -102,16 +137,13 @@ namespace com.evsanix.recognition
 				var symbology = formats.First (f => f.format == r.BarcodeFormat).symbology;
 				if (found.Any (f => f.Symbology == symbology && f.Text == r.Text))
 					continue;
-				var pts = r.ResultPoints.Where (p => p != null).ToList ();
-				int x0 = (int) pts.Min (p => p.X) + left, x1 = (int) Math.Ceiling (pts.Max (p => p.X)) + left;
-				int y0 = (int) pts.Min (p => p.Y) + top, y1 = Math.Max (y0 + 1, (int) Math.Ceiling (pts.Max (p => p.Y)) + top);
 				var id = r.ResultMetadata != null && r.ResultMetadata.TryGetValue (ResultMetadataType.SYMBOLOGY_IDENTIFIER, out var sid) ? sid as string : null;
 				// A structured-append symbol says how many symbols make up the whole code in its low four bits.
 				var sequence = r.ResultMetadata != null && r.ResultMetadata.TryGetValue (ResultMetadataType.STRUCTURED_APPEND_SEQUENCE, out var seq) ? (int) seq : -1;
 				found.Add (new Found {
 					Symbology = symbology, Text = r.Text, Inverted = inverted, Symbols = sequence >= 0 ? (sequence & 0x0F) + 1 : 1,
 					Gs1 = id == "]C1" || id == "]Q3" || id == "]d2" || id == "]e0" || r.BarcodeFormat == BarcodeFormat.RSS_14 || r.BarcodeFormat == BarcodeFormat.RSS_EXPANDED,
-					Location = new [] { new Point (x0, y0), new Point (x1, y0), new Point (x1, y1), new Point (x0, y1) },
+					Location = Box (r.ResultPoints, left, top),
 				});
 			}
 		}
@@ -130,6 +162,7 @@ namespace com.evsanix.recognition
 		internal sealed class SessionData
 		{
 			public readonly List<long> Newly = new List<long> ();
+			public readonly List<long> Localized = new List<long> ();
 			public readonly Dictionary<string, long> All = new Dictionary<string, long> ();
 			public readonly Dictionary<string, long> Reported = new Dictionary<string, long> ();
 			public readonly Dictionary<string, long> Seen = new Dictionary<string, long> ();
@@ -137,9 +170,10 @@ namespace com.evsanix.recognition
 
 			public void Clear ()
 			{
-				foreach (var h in Newly.Concat (All.Values))
+				foreach (var h in Newly.Concat (Localized).Concat (All.Values))
 					Release (h);
 				Newly.Clear ();
+				Localized.Clear ();
 				All.Clear ();
 				Reported.Clear ();
 				Seen.Clear ();
@@ -148,15 +182,18 @@ namespace com.evsanix.recognition
 			// A code is new unless the same code was reported within the duplicate filter (-1: once a session); the cache keeps codes for the caching duration (-1: for ever).
 			public void Update (List<Found> found, long frameId, long now, BarcodeScannerSettings s)
 			{
-				foreach (var h in Newly)
+				foreach (var h in Newly.Concat (Localized))
 					Release (h);
 				Newly.Clear ();
+				Localized.Clear ();
 				foreach (var key in All.Keys.Where (k => s.codeCachingDuration >= 0 && now - Seen [k] > s.codeCachingDuration).ToList ()) {
 					Release (All [key]);
 					All.Remove (key);
 				}
 				LastFrameId = frameId;
-				foreach (var f in found) {
+				foreach (var f in found.Where (f => !f.Recognized))
+					Localized.Add (Add (new BarcodeData { Symbology = f.Symbology, Location = f.Location, FrameId = frameId, Recognized = false }));
+				foreach (var f in found.Where (f => f.Recognized)) {
 					var b = new BarcodeData { Symbology = f.Symbology, Data = Encoding.UTF8.GetBytes (f.Text), Location = f.Location, FrameId = frameId, ColorInverted = f.Inverted, Gs1 = f.Gs1, SymbolCount = f.Symbols };
 					var key = b.Key;
 					Seen [key] = now;
@@ -387,8 +424,7 @@ namespace com.evsanix.recognition
 		Native.SessionData Data => Native.Get<Native.SessionData> (mNative);
 
 		public virtual java.util.List getNewlyRecognizedCodes () => convertNativeToJavaBarcodeList (Native.NewBarcodeArray (Data.Newly));
-		// The engine only reports codes it decoded, so no code is ever localized without being recognized.
-		public virtual java.util.List getNewlyLocalizedCodes () => convertNativeToJavaBarcodeList (Native.NewBarcodeArray (new long [0]));
+		public virtual java.util.List getNewlyLocalizedCodes () => convertNativeToJavaBarcodeList (Native.NewBarcodeArray (Data.Localized));
 		public virtual java.util.List getAllRecognizedCodes () => convertNativeToJavaBarcodeList (Native.NewBarcodeArray (Data.All.Values));
 		public virtual long getLastProcessedFrameId () => Data.LastFrameId;
 		public virtual void clear () => Data.Clear ();
@@ -526,7 +562,7 @@ namespace com.evsanix.recognition
 				s.LastFrame = lum;
 				var found = Native.Decode (lum, s.Settings);
 				Native.Get<Native.SessionData> (s.Session).Update (found, frameId, clock.ElapsedMilliseconds, s.Settings);
-				all.AddRange (found);
+				all.AddRange (found.Where (f => f.Recognized));
 			}
 			var decoded = clock.ElapsedMilliseconds;
 			foreach (var t in trackers.Where (t => t.isEnabled ()).ToList ())

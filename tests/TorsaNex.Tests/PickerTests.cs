@@ -253,21 +253,47 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void TextRecognitionIsRegisteredButFindsNothing ()
+		public void TextModeReportsNoCodes ()
 		{
 			CodeFrames ();
-			var picker = Picker (configure: s => s.RecognitionMode = ScanSettings.RecognitionModeText);
-			var texts = 0;
+			var picker = Picker ();
 			var scans = 0;
 			var frames = 0;
-			picker.TextRecognition = t => Interlocked.Increment (ref texts);
-			Assert.NotNull (picker.TextRecognition);
-			picker.Scan += (s, e) => Interlocked.Increment (ref scans);
+			var text = ScanSettings.Create ();
+			text.RecognitionMode = ScanSettings.RecognitionModeText;
+			picker.Scan += (s, e) => {
+				if (Interlocked.Increment (ref scans) == 1)
+					picker.ApplyScanSettings (text);
+			};
 			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
 			picker.StartScanning ();
-			Until (() => frames >= 4, "frames");
-			Assert.Equal ((0, 0), (texts, scans));
-			Assert.False (Com.Evsanix.Barcodepicker.Internal.Ocr.TextScanner.Enabled);
+			Until (() => frames >= 6, "frames");
+			Assert.Equal (1, scans);
+		}
+
+		[Fact]
+		public void ARestartLeavesOneCameraThread ()
+		{
+			CodeFrames ();
+			var picker = Picker ();
+			var threads = new List<int> ();
+			picker.ProcessFrame += (s, e) => {
+				lock (threads)
+					threads.Add (Environment.CurrentManagedThreadId);
+				Thread.Sleep (40);
+			};
+			picker.StartScanning ();
+			for (int i = 0; i < 4; i++) {
+				Thread.Sleep (60);
+				picker.StopScanning ();
+				picker.StartScanning ();
+				Thread.Sleep (100);
+				lock (threads)
+					threads.Clear ();
+				Thread.Sleep (200);
+				lock (threads)
+					Assert.Single (threads.Distinct ());
+			}
 		}
 
 		[Fact]

@@ -98,6 +98,30 @@ namespace TorsaNex.Tests
 
 			scanner.Session.Clear ();
 			Assert.Empty (scanner.Session.AllRecognizedCodes);
+		}
+
+		[Fact]
+		public void CodesFoundButNotDecodedAreLocalized ()
+		{
+			var (context, scanner) = NewScanner (Barcode.SymbologyEan13, Barcode.SymbologyQr);
+			var frame = (byte []) TwoCodes.Clone ();
+			void Process () => context.ProcessFrame (Describe (ImageDescription.ImageLayoutGray8u, frame.Length), frame);
+			Process ();
+			Assert.Equal (2, scanner.Session.NewlyRecognizedCodes.Count);
+			Assert.Empty (scanner.Session.NewlyLocalizedCodes);
+
+			// A band across the QR code's middle wiped white: its finder patterns are left, its data is not.
+			for (int y = 140; y < 180; y++)
+				for (int x = 380; x < 580; x++)
+					frame [y * W + x] = 255;
+			scanner.Session.Clear ();
+			Process ();
+			Assert.Equal (new [] { Barcode.SymbologyEan13 }, scanner.Session.NewlyRecognizedCodes.Select (c => c.Symbology));
+			var located = Assert.Single (scanner.Session.NewlyLocalizedCodes);
+			Assert.Equal ((Barcode.SymbologyQr, false), (located.Symbology, located.IsRecognized));
+			Assert.InRange (located.Location.TopLeft.X, 380, 440);
+			Assert.InRange (located.Location.BottomRight.Y, 200, 260);
+			scanner.Session.Clear ();
 			Assert.Empty (scanner.Session.NewlyLocalizedCodes);
 		}
 
