@@ -193,13 +193,13 @@ namespace com.evsanix.barcodepicker
 		{
 			this.settings = settings.clone ();
 			this.context = RecognitionContext.create (context, EvsanixLicense.getAppKey (), null, settings.getDeviceName (), EvsanixLicense.getExternalId ());
-			scanner = BarcodeScanner.create (this.context, this.settings.getBarcodeScannerSettings ());
+			scanner = BarcodeScanner.create (this.context, this.settings.ScannerSettings (ScanSettings.ORIENTATION_PORTRAIT));
 			tracker = new ObjectTracker (this.context);
 			tracker.setEnabled (this.settings.isMatrixScanEnabled ());
 			session = new Session (this);
 			overlay = new ScanOverlayImpl (context, this);
 			addView (overlay);
-			// The picker fills the screen of the stand-in device, a 1080 x 1920 portrait display.
+			// The picker fills the screen of the stand-in device, a 1080 x 1920 portrait display: it scans in portrait orientation.
 			layout (0, 0, 1080, 1920);
 			overlay.updateScanSettings (this.settings);
 		}
@@ -225,7 +225,7 @@ namespace com.evsanix.barcodepicker
 			lock (gate) {
 				old = this.settings;
 				this.settings = settings.clone ();
-				scanner.applySettings (this.settings.getBarcodeScannerSettings ());
+				scanner.applySettings (this.settings.ScannerSettings (ScanSettings.ORIENTATION_PORTRAIT));
 				tracker.setEnabled (this.settings.isMatrixScanEnabled ());
 			}
 			if (old.getCameraFacingPreference () != settings.getCameraFacingPreference ())

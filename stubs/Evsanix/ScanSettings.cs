@@ -131,6 +131,25 @@ namespace com.evsanix.barcodepicker
 		public virtual ScanSettings clone () => new ScanSettings (this);
 		public virtual BarcodeScannerSettings getBarcodeScannerSettings () => mSettings;
 
+		// The scanner's settings in an orientation: that orientation's area settings, where set, shape them, and restricted
+		// area scanning searches the active scanning area only.
+		internal BarcodeScannerSettings ScannerSettings (int orientation)
+		{
+			var s = mSettings.clone ();
+			var area = orientation == ORIENTATION_PORTRAIT ? areaPortrait : areaLandscape;
+			if (area != null) {
+				s.searchArea = new RectF (area.searchArea);
+				(s.codeLocationArea1d, s.codeLocationConstraint1d) = (new RectF (area.wideCodeLocationArea), area.wideCodeLocationConstraint);
+				(s.codeLocationArea2d, s.codeLocationConstraint2d) = (new RectF (area.squareCodeLocationArea), area.squareCodeLocationConstraint);
+				s.codeDirectionHint = area.primaryDirection == ScanAreaSettings.DIRECTION_VERTICAL ? BarcodeScanner.CODE_DIRECTION_VERTICAL : BarcodeScanner.CODE_DIRECTION_HORIZONTAL;
+			}
+			if (restrictedArea) {
+				var a = activeAreas [Orientation (orientation)];
+				s.searchArea = new RectF (Math.Max (s.searchArea.left, a.left), Math.Max (s.searchArea.top, a.top), Math.Min (s.searchArea.right, a.right), Math.Min (s.searchArea.bottom, a.bottom));
+			}
+			return s;
+		}
+
 		public virtual ScanAreaSettings getAreaSettingsLandscape () => areaLandscape;
 		public virtual void setAreaSettingsLandscape (ScanAreaSettings value) => areaLandscape = value;
 		public virtual ScanAreaSettings getAreaSettingsPortrait () => areaPortrait;

@@ -85,13 +85,16 @@ namespace com.evsanix.recognition
 			int right = Clamp ((int) Math.Ceiling (area.right * lum.Width), lum.Width), bottom = Clamp ((int) Math.Ceiling (area.bottom * lum.Height), lum.Height);
 			if (right <= left || bottom <= top)
 				return found;
-			var reader = new BarcodeReaderGeneric { AutoRotate = true, Options = new DecodingOptions { TryHarder = true, PossibleFormats = enabled.Select (f => f.format).ToList () } };
+			var reader = new BarcodeReaderGeneric { AutoRotate = true, Options = new DecodingOptions { TryHarder = true, PossibleFormats = enabled.Select (f => f.format).ToList (),
+				UseCode39ExtendedMode = s.getSymbologySettings (Barcode.SYMBOLOGY_CODE39).isExtensionEnabled (SymbologySettings.EXTENSION_FULL_ASCII) } };
 			var source = new PlanarYUVLuminanceSource (lum.Pixels, lum.Width, lum.Height, left, top, right - left, bottom - top, false);
 			Collect (found, reader.DecodeMultiple (source), false, left, top);
 			if (enabled.Any (f => s.getSymbologySettings (f.symbology).isColorInvertedEnabled ()))
 				Collect (found, reader.DecodeMultiple (source.invert ()), true, left, top);
 			found = found.Where (f => !f.Inverted || s.getSymbologySettings (f.Symbology).isColorInvertedEnabled ())
-				.Where (f => Allowed (f, s, lum)).Take (Math.Max (0, s.maxNumberOfCodesPerFrame)).ToList ();
+				.Where (f => Allowed (f, s, lum) && Valid (f, s.getSymbologySettings (f.Symbology))).Take (Math.Max (0, s.maxNumberOfCodesPerFrame)).ToList ();
+			foreach (var f in found.Where (f => f.Text.StartsWith ('0') && s.getSymbologySettings (f.Symbology).isExtensionEnabled (SymbologySettings.EXTENSION_REMOVE_LEADING_ZERO)))
+				f.Text = f.Text.Substring (1);
 			return found.Concat (Locate (source, s, found, left, top).Where (f => Allowed (f, s, lum))).ToList ();
 		}
 
@@ -148,11 +151,49 @@ namespace com.evsanix.recognition
 			}
 		}
 
+		static bool Linear (int symbology) => symbology != Barcode.SYMBOLOGY_QR && symbology != Barcode.SYMBOLOGY_DATA_MATRIX && symbology != Barcode.SYMBOLOGY_AZTEC
+			&& symbology != Barcode.SYMBOLOGY_MAXICODE && symbology != Barcode.SYMBOLOGY_PDF417;
+
+		// The check characters a symbology may carry or not; those of the others are part of the symbology and checked as it is decoded.
+		static readonly Dictionary<int, int> optionalChecksums = new Dictionary<int, int> {
+			[Barcode.SYMBOLOGY_CODE39] = SymbologySettings.CHECKSUM_MOD_43, [Barcode.SYMBOLOGY_INTERLEAVED_2_OF_5] = SymbologySettings.CHECKSUM_MOD_10,
+			[Barcode.SYMBOLOGY_MSI_PLESSEY] = SymbologySettings.CHECKSUM_MOD_10 | SymbologySettings.CHECKSUM_MOD_11 | SymbologySettings.CHECKSUM_MOD_1010 | SymbologySettings.CHECKSUM_MOD_1110,
+		};
+
+		// A non-empty list of active symbol counts bounds a linear code's length; with optional checksums enabled, one of them must match the code's last characters.
+		static bool Valid (Found f, SymbologySettings settings)
+		{
+			var counts = settings.getActiveSymbolCounts ();
+			if (Linear (f.Symbology) && counts.Length > 0 && !counts.Contains ((short) f.Text.Length))
+				return false;
+			var checksums = settings.getChecksums () & optionalChecksums.GetValueOrDefault (f.Symbology);
+			return checksums == 0 || Enumerable.Range (0, 8).Select (i => 1 << i).Any (c => (checksums & c) != 0 && Checked (c, f.Symbology, f.Text));
+		}
+
+		static bool Checked (int checksum, int symbology, string text)
+		{
+			const string code39 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
+			var body = text.Substring (0, Math.Max (0, text.Length - 1));
+			if (checksum == SymbologySettings.CHECKSUM_MOD_43)
+				return text.Length > 1 && body.Sum (c => code39.IndexOf (c)) % 43 == code39.IndexOf (text [^1]);
+			if (text.Length < 2 || !text.All (char.IsAsciiDigit))
+				return false;
+			// Weights run from the right of the data: MSI doubles every other digit (Luhn), Interleaved 2 of 5 weighs 3 and 1; MOD 11 weighs 2 to 7.
+			int Sum (Func<int, int, int> term) => body.Reverse ().Select ((c, i) => term (c - '0', i)).Sum () + text [^1] - '0';
+			return checksum switch {
+				SymbologySettings.CHECKSUM_MOD_10 when symbology == Barcode.SYMBOLOGY_MSI_PLESSEY => Sum ((d, i) => i % 2 == 0 ? 2 * d / 10 + 2 * d % 10 : d) % 10 == 0,
+				SymbologySettings.CHECKSUM_MOD_10 => Sum ((d, i) => i % 2 == 0 ? 3 * d : d) % 10 == 0,
+				SymbologySettings.CHECKSUM_MOD_11 => Sum ((d, i) => d * (2 + i % 6)) % 11 == 0,
+				SymbologySettings.CHECKSUM_MOD_1010 => Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, body) && Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, text),
+				SymbologySettings.CHECKSUM_MOD_1110 => Checked (SymbologySettings.CHECKSUM_MOD_11, symbology, body) && Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, text),
+				_ => false,
+			};
+		}
+
 		// A restricting code location constraint keeps only codes whose centre lies in the area (1d for linear codes, 2d for the others).
 		static bool Allowed (Found f, BarcodeScannerSettings s, Luminance lum)
 		{
-			bool linear = f.Symbology != Barcode.SYMBOLOGY_QR && f.Symbology != Barcode.SYMBOLOGY_DATA_MATRIX && f.Symbology != Barcode.SYMBOLOGY_AZTEC
-				&& f.Symbology != Barcode.SYMBOLOGY_MAXICODE && f.Symbology != Barcode.SYMBOLOGY_PDF417;
+			bool linear = Linear (f.Symbology);
 			if ((linear ? s.codeLocationConstraint1d : s.codeLocationConstraint2d) != BarcodeScannerSettings.CODE_LOCATION_RESTRICT)
 				return true;
 			var area = linear ? s.codeLocationArea1d : s.codeLocationArea2d;

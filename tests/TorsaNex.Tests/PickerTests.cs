@@ -184,6 +184,31 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
+		public void ScanAreasLimitWhereThePickerFinds ()
+		{
+			Frame ("1-four", Frames.Gray (W, H, (BarcodeFormat.QR_CODE, "L1", 10, 10, 110, 110), (BarcodeFormat.QR_CODE, "L2", 10, 190, 110, 110),
+				(BarcodeFormat.QR_CODE, "R1", 340, 10, 110, 110), (BarcodeFormat.QR_CODE, "R2", 340, 190, 110, 110)));
+			var left = new Android.Graphics.RectF (0, 0, 0.5f, 1);
+			var area = ScanAreaSettings.CreateDefaultPortraitSettings ();
+			area.SearchArea = left;
+			foreach (var configure in new Action<ScanSettings> [] {
+				s => { s.RestrictedAreaScanningEnabled = true; s.SetActiveScanningArea (ScanSettings.OrientationPortrait, left); },
+				s => s.AreaSettingsPortrait = area,
+			}) {
+				var picker = Picker (configure: s => { s.MaxNumberOfCodesPerFrame = 4; configure (s); });
+				var found = new List<string> ();
+				var frames = 0;
+				picker.Scan += (s, e) => { lock (found) found.AddRange (e.P0.NewlyRecognizedCodes.Select (c => c.Data)); };
+				picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+				picker.StartScanning ();
+				Until (() => frames >= 2, "frames");
+				picker.StopScanning ();
+				lock (found)
+					Assert.Equal (new [] { "L1", "L2" }, found.OrderBy (x => x));
+			}
+		}
+
+		[Fact]
 		public void WarningsComeFromTheFrame ()
 		{
 			var flat = Enumerable.Repeat ((byte) 120, W * H).ToArray ();

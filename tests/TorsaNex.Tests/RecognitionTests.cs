@@ -126,6 +126,33 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
+		public void SymbologySettingsDecideWhatIsReported ()
+		{
+			string [] Scan (BarcodeFormat format, string text, int symbology, System.Action<SymbologySettings> configure)
+			{
+				var (context, scanner) = NewScanner ();
+				var settings = BarcodeScannerSettings.CreateWithPreset (BarcodeScannerSettings.PresetNone);
+				settings.EnableSymbology (symbology, true);
+				configure (settings.GetSymbologySettings (symbology));
+				scanner.ApplySettings (settings);
+				var frame = Frames.Gray (W, H, (format, text, 20, 40, 600, 200));
+				context.ProcessFrame (Describe (ImageDescription.ImageLayoutGray8u, frame.Length), frame);
+				return scanner.Session.NewlyRecognizedCodes.Select (c => c.Data).ToArray ();
+			}
+			// TORSAN's MOD 43 check character is C.
+			Assert.Equal (new [] { "TORSANC" }, Scan (BarcodeFormat.CODE_39, "TORSANC", Barcode.SymbologyCode39, s => s.Checksums = SymbologySettings.ChecksumMod43));
+			Assert.Empty (Scan (BarcodeFormat.CODE_39, "TORSANX", Barcode.SymbologyCode39, s => s.Checksums = SymbologySettings.ChecksumMod43));
+			Assert.Equal (new [] { "TORSANX" }, Scan (BarcodeFormat.CODE_39, "TORSANX", Barcode.SymbologyCode39, s => { }));
+
+			Assert.Empty (Scan (BarcodeFormat.CODE_128, "TORSANEX-128", Barcode.SymbologyCode128, s => s.SetActiveSymbolCounts (new short [] { 5, 6 })));
+			Assert.Equal (new [] { "TORSAN" }, Scan (BarcodeFormat.CODE_128, "TORSAN", Barcode.SymbologyCode128, s => s.SetActiveSymbolCounts (new short [] { 5, 6 })));
+
+			Assert.Equal (new [] { "+A+B+C" }, Scan (BarcodeFormat.CODE_39, "+A+B+C", Barcode.SymbologyCode39, s => { }));
+			Assert.Equal (new [] { "abc" }, Scan (BarcodeFormat.CODE_39, "+A+B+C", Barcode.SymbologyCode39, s => s.SetExtensionEnabled (SymbologySettings.ExtensionFullAscii, true)));
+			Assert.Equal (new [] { "42" }, Scan (BarcodeFormat.CODE_128, "042", Barcode.SymbologyCode128, s => s.SetExtensionEnabled (SymbologySettings.ExtensionRemoveLeadingZero, true)));
+		}
+
+		[Fact]
 		public void BadFramesThrowContextStatusException ()
 		{
 			var (context, _) = NewScanner (Barcode.SymbologyEan13);
