@@ -48,10 +48,15 @@ namespace com.evsanix.recognition
 		static long NewData (string text)
 		{
 			var d = NewStruct ("SpData");
+			SetData (d, text);
+			return d;
+		}
+
+		static void SetData (long d, string text)
+		{
 			var bytes = Encoding.UTF8.GetBytes (text ?? "");
 			Field (d, "data", (sbyte []) (Array) bytes);
 			Field (d, "length", (long) bytes.Length);
-			return d;
 		}
 
 		public static void sp_data_free (long h) => Delete (h);
@@ -289,7 +294,7 @@ namespace com.evsanix.recognition
 			};
 		}
 
-		// AAMVA driver licence data: each line "Dxx" names a data element.
+		// AAMVA driver licence data: each line "Dxx" names a data element; a subfile's type "DL" stands before its first element, after the header on the same line.
 		static readonly Dictionary<string, string> dlidNames = new Dictionary<string, string> {
 			["DCS"] = "lastName", ["DAC"] = "firstName", ["DAD"] = "middleName", ["DBB"] = "dateOfBirth", ["DBA"] = "dateOfExpiry",
 			["DAQ"] = "documentNumber", ["DAG"] = "street", ["DAI"] = "city", ["DAJ"] = "state", ["DAK"] = "postalCode", ["DBC"] = "sex",
@@ -299,7 +304,7 @@ namespace com.evsanix.recognition
 		{
 			if (!text.StartsWith ("@") || !text.Contains ("ANSI "))
 				throw new FormatException ("Not AAMVA driver licence data");
-			var fields = text.Split ('\n', '\r', '\u001e').Select (l => l.StartsWith ("DL") && l.Length > 5 && l [2] == 'D' ? l.Substring (2) : l)
+			var fields = Regex.Split (text, "[\n\r\u001e]|(?<=^|[\n\r\u001e0-9])DL(?=D[A-Z]{2})")
 				.Where (l => Regex.IsMatch (l, "^D[A-Z]{2}")).Select (l => F (dlidNames.TryGetValue (l.Substring (0, 3), out var n) ? n : l.Substring (0, 3), l.Substring (3).Trim ())).ToList ();
 			if (fields.Count == 0)
 				throw new FormatException ("No data elements");
@@ -351,7 +356,7 @@ namespace com.evsanix.recognition
 			var g = Get<GeneratorData> (h);
 			PixelData pixels;
 			try {
-				pixels = new BarcodeWriterPixelData { Format = g.Format, Options = new EncodingOptions { Width = g.Width, Height = g.Height, Margin = g.Margin } }
+				pixels = new BarcodeWriterPixelData { Format = g.Format, Options = new EncodingOptions { Width = g.Width, Height = g.Height, Margin = g.Margin, Hints = { [EncodeHintType.CHARACTER_SET] = "UTF-8" } } }
 					.Write (Encoding.UTF8.GetString ((byte []) (Array) data, 0, (int) Math.Min (length, data.Length)));
 			} catch (ArgumentException e) {
 				Fail (error, e.Message);
@@ -416,7 +421,7 @@ namespace com.evsanix.recognition
 				return Add (t);
 			} catch (JSONException e) {
 				if (error != 0)
-					Field (error, "data", (sbyte []) (Array) Encoding.UTF8.GetBytes (e.Message));
+					SetData (error, e.Message);
 				return 0;
 			}
 		}
@@ -464,7 +469,7 @@ namespace com.evsanix.recognition
 				outs [i] = Add (item);
 			}
 			if (!ok && error != 0)
-				Field (error, "data", (sbyte []) (Array) Encoding.UTF8.GetBytes ("An item failed"));
+				SetData (error, "An item failed");
 			return ok ? SP_TRUE_get () : SP_FALSE_get ();
 		}
 	}

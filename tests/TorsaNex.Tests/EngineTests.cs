@@ -168,11 +168,11 @@ namespace TorsaNex.Tests
 			Assert.Equal (0L, Native.Sc_barcode_generator_new (context.GetHandle (), Barcode.SymbologyKix, error));
 			var generator = Native.Sc_barcode_generator_new_with_options (context.GetHandle (), Barcode.SymbologyQr, "{\"width\":300,\"height\":300}", error);
 			var description = new ImageDescription ();
-			var data = Encoding.UTF8.GetBytes ("generated 7");
+			var data = Encoding.UTF8.GetBytes ("QR Grüße ✓ 日本");
 			var buffer = Native.Sc_barcode_generator_generate (generator, data, data.Length, description.GetHandle (), error);
 			Assert.Equal (300, description.Width);
 			context.ProcessFrame (description, Native.ScImageBuffer_data_get (buffer));
-			Assert.Equal ("generated 7", scanner.Session.NewlyRecognizedCodes.Single ().Data);
+			Assert.Equal ("QR Grüße ✓ 日本", scanner.Session.NewlyRecognizedCodes.Single ().Data);
 			Native.Sc_barcode_generator_free (generator);
 		}
 
@@ -208,6 +208,24 @@ namespace TorsaNex.Tests
 			Assert.Equal (Native.SP_FALSE_get (), Native.Sp_parser_parse_string (strict, Encoding.UTF8.GetBytes ("1M8GDM9A1KP042788"), output));
 			Native.Sp_parser_result_free (output [0]);
 			Native.Sp_parser_free (strict);
+		}
+
+		[Fact]
+		public void ParsersReadTheDocumentFormats ()
+		{
+			var mrz = "P<UTOERIKSSON<<ANNA<MARIA<<<<<<<<<<<<<<<<<<<\nL898902C36UTO7408122F1204159ZE184226B<<<<<10";
+			var swiss = string.Join ("\n", "SPC", "0200", "1", "CH4431999123000889012", "S", "Robert Schneider AG", "Rue du Lac", "1268", "2501", "Biel", "CH",
+				"", "", "", "", "", "", "", "1949.75", "CHF");
+			// The standard layout: the DL subfile's type and its first element follow the header on its line.
+			var dlid = "@\n\u001e\rANSI 636014040002DL00410278ZV02730010DLDAQX1234567-BC\nDCSPUBLIC\nDACJOHN\nDBB19700101\n";
+			foreach (var (type, text, key) in new [] { (DataFormat.Hibc, "+A999123457", "unitOfMeasure"), (DataFormat.Mrtd, mrz, "documentNumber"),
+				(DataFormat.Swissqr, swiss, "iban"), (DataFormat.Dlid, dlid, "documentNumber") }) {
+				Assert.Equal (Native.SP_TRUE_get (), Parse (type, text, out var result));
+				var field = Native.Sp_parser_result_get_field_by_name (result, key);
+				Assert.NotEqual (0L, field);
+				Assert.Equal (0L, Native.Sp_field_get_issues_count (field));
+				Assert.Equal (Native.SP_FALSE_get (), Parse (type, text.Substring (1), out _));
+			}
 		}
 
 		[Fact]
