@@ -31,23 +31,5 @@ namespace Com.Evsanix.Base.Geometry
 		protected SbRectangle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evsanix.base.geometry']/class[@name='SbRectangle']/constructor[@name='SbRectangle' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
-		[Register (".ctor", "(FFFF)V", "")]
-		public unsafe SbRectangle (float p0, float p1, float p2, float p3)
-			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (p1);
-			__args [2] = new JniArgumentValue (p2);
-			__args [3] = new JniArgumentValue (p3);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(FFFF)V", GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(FFFF)V", this, __args);
-		}
 	}
 }

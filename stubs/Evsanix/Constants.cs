@@ -1,4 +1,4 @@
-// Stand-in for the native engine's constants: each equals the Java-side constant of the same name.
+// Stand-in for the native engine's constants: a constant with a Java-side twin of the same name equals it; the others get one value each, distinct within their group.
 namespace com.evsanix.recognition
 {
 	public static partial class Native

@@ -37,12 +37,6 @@ namespace com.evsanix.recognition
 				return table.ContainsKey (handle);
 		}
 
-		internal static int Refs (long handle)
-		{
-			lock (table)
-				return table.TryGetValue (handle, out var e) ? e.Refs : 0;
-		}
-
 		internal static void Retain (long handle)
 		{
 			lock (table)

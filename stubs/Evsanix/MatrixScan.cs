@@ -52,7 +52,6 @@ namespace com.evsanix.matrixscan
 		readonly List<MatrixScanOverlay> overlays = new List<MatrixScanOverlay> ();
 		HashSet<long> previous = new HashSet<long> ();
 		bool enabled = true, beepOnNewCode, recognizedOnly;
-		internal int beeps;
 
 		public MatrixScan (BarcodePicker picker, MatrixScanListener listener) : this (picker, listener, new java.util.HashSet ())
 		{
@@ -74,8 +73,8 @@ namespace com.evsanix.matrixscan
 		public virtual void setRecognizedOnly (bool value) => recognizedOnly = value;
 		public virtual void addOverlay (MatrixScanOverlay overlay) { lock (overlays) if (!overlays.Contains (overlay)) overlays.Add (overlay); }
 		public virtual void removeOverlay (MatrixScanOverlay overlay) { lock (overlays) overlays.Remove (overlay); }
-		// The device beeps; the stand-in counts the beeps.
-		public virtual void beep () => beeps++;
+		// The device beeps; the stand-in device has no speaker.
+		public virtual void beep () { }
 		public virtual void removeAllAugmentations () { foreach (var o in Overlays) o.removeAllAugmentations (); }
 
 		List<MatrixScanOverlay> Overlays { get { lock (overlays) return overlays.ToList (); } }
@@ -164,15 +163,6 @@ namespace com.evsanix.matrixscan
 		public override void removeAllAugmentations () { lock (highlights) highlights.Clear (); }
 		public virtual void setColor (int color, long id) { lock (highlights) if (highlights.TryGetValue (id, out var m)) m.color = color; }
 		public virtual void setAllAugmentationColors (int color) { lock (highlights) foreach (var m in highlights.Values) m.color = color; }
-
-		internal void touch (long id)
-		{
-			TrackedMovement m;
-			lock (highlights)
-				highlights.TryGetValue (id, out m);
-			if (m != null)
-				listener?.onCodeTouched (m.getBarcode (), id);
-		}
 
 		public interface SimpleMatrixScanOverlayListener
 		{
@@ -298,8 +288,6 @@ namespace com.evsanix.matrixscan
 			m.setOffset (offset);
 			Show (m);
 		}
-
-		internal android.view.View ViewOf (long id) { lock (views) return views.TryGetValue (id, out var m) ? m.view : null; }
 
 		public interface ViewBasedMatrixScanOverlayListener
 		{

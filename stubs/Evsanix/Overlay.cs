@@ -9,14 +9,9 @@ using com.evsanix.@base.geometry;
 
 namespace com.bridetor.torsanex
 {
+	// The binding states the build's values itself.
 	public sealed class BuildConfig
 	{
-		public const string APPLICATION_ID = "com.bridetor.torsanex";
-		public const string BUILD_TYPE = "release";
-		public const bool DEBUG = false;
-		public const string FLAVOR = "standard";
-		public const int VERSION_CODE = 1;
-		public const string VERSION_NAME = "1.0";
 	}
 }
 
@@ -61,6 +56,7 @@ namespace com.evsanix.@base.camera.profiles
 		{
 		}
 
+		// A device without a profile of its own keeps the camera's parameters as they are.
 		public virtual void setupCameraParameters (android.hardware.Camera.Parameters parameters, float zoom)
 		{
 		}
@@ -137,7 +133,6 @@ namespace com.evsanix.barcodepicker.@internal.ocr
 {
 	public class TextScanner
 	{
-		public const bool ENABLED = false;
 		barcodepicker.ocr.TextRecognitionSettings settings;
 		Matrix transform;
 
@@ -253,7 +248,6 @@ namespace com.evsanix.barcodepicker.@internal.gui.viewfinder
 		bool active = true, drawLogo = true, drawIndicator = true;
 		int cornerRadius, lineWidth = 2, viewWidth, viewHeight;
 		RectF portrait = new RectF (0.1f, 0.3f, 0.9f, 0.7f), landscape = new RectF (0.2f, 0.25f, 0.8f, 0.75f);
-		internal int draws;
 
 		// A new viewfinder takes over the rectangles and look of the one it replaces.
 		public ViewFinderBase (android.content.Context context, bool legacy, ViewFinderBase previous, int guiStyle)
@@ -291,8 +285,10 @@ namespace com.evsanix.barcodepicker.@internal.gui.viewfinder
 			return new Rect ((int) (r.left * viewWidth), (int) (r.top * viewHeight), (int) (r.right * viewWidth), (int) (r.bottom * viewHeight));
 		}
 
-		public void draw (Canvas canvas) => draws++;
-		internal int LineWidth => lineWidth;
+		// The stand-in draws nothing.
+		public void draw (Canvas canvas)
+		{
+		}
 	}
 
 	public class ViewFinder : ViewFinderBase
@@ -312,8 +308,7 @@ namespace com.evsanix.barcodepicker
 	public abstract class ScanOverlay : android.widget.RelativeLayout
 	{
 		public const int CAMERA_SWITCH_NEVER = 0, CAMERA_SWITCH_ON_TABLET = 1, CAMERA_SWITCH_ALWAYS = 2;
-		public const int GUI_STYLE_DEFAULT = 0, GUI_STYLE_LASER = 1, GUI_STYLE_NONE = 2, GUI_STYLE_MATRIX_SCAN = 3, GUI_STYLE_LOCATIONS_ONLY = 4;
-		public const int MATRIX_SCAN_HIGHLIGHTING_STATE_LOCALIZED = 0, MATRIX_SCAN_HIGHLIGHTING_STATE_RECOGNIZED = 1, MATRIX_SCAN_HIGHLIGHTING_STATE_REJECTED = 2;
+		public const int GUI_STYLE_DEFAULT = 0, GUI_STYLE_LASER = 1, GUI_STYLE_MATRIX_SCAN = 3;
 
 		public ScanOverlay (android.content.Context context) : base (context)
 		{
@@ -371,7 +366,6 @@ namespace com.evsanix.barcodepicker.@internal.gui
 	public class ScanOverlayImpl : ScanOverlayInternal
 	{
 		protected Matrix mLandscapeToViewTransform = new Matrix ();
-		readonly BarcodePicker picker;
 		readonly android.content.Context context;
 		internal readonly TorchButton torch;
 		internal readonly CameraButton cameraSwitch;
@@ -381,7 +375,6 @@ namespace com.evsanix.barcodepicker.@internal.gui
 		internal int guiStyle, scanSound, failedSound, decodedLineWidth, previewMarginX, previewMarginY;
 		internal float [] color = { 1, 1, 1 }, decodedColor = { 0.2f, 0.8f, 0.2f };
 		internal string missingPermissionText = "The app has no access to the camera.", failure;
-		internal int failures;
 		internal PointF center = new PointF (0.5f, 0.5f);
 		internal readonly Dictionary<int, int> highlighting = new Dictionary<int, int> ();
 		internal readonly Dictionary<string, object> properties = new Dictionary<string, object> ();
@@ -389,7 +382,6 @@ namespace com.evsanix.barcodepicker.@internal.gui
 		public ScanOverlayImpl (android.content.Context context, BarcodePicker picker) : base (context)
 		{
 			this.context = context;
-			this.picker = picker;
 			torch = new TorchButton (context, false) { changed = on => { if (on != picker.Torch) picker.switchTorchOn (on); } };
 			cameraSwitch = new CameraButton (context, true, true, false);
 			ocr = new OCRButton (context, false) {
@@ -407,7 +399,8 @@ namespace com.evsanix.barcodepicker.@internal.gui
 		}
 
 		public virtual Matrix getLandscapeToViewTransform () => mLandscapeToViewTransform;
-		public virtual void didFail (string message) { failure = message; failures++; handleFailure (); }
+		public virtual void didFail (string message) { failure = message; handleFailure (); }
+		// The stand-in shows no failure screen: the message is kept, and an app's subclass may act on it.
 		public virtual void handleFailure () { }
 		public virtual void drawViewfinder (bool draw) => showViewfinder = draw;
 		public virtual void setFailedScanSoundResource (int resource) => failedSound = resource;

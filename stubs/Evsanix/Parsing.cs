@@ -14,14 +14,9 @@ namespace com.evsanix.parser
 {
 	public class Parser
 	{
-		readonly long handle;
-
 		internal Parser (long handle)
 		{
-			this.handle = handle;
 		}
-
-		public virtual long getHandle () => handle;
 	}
 }
 
@@ -29,14 +24,9 @@ namespace com.evsanix.generator
 {
 	public class BarcodeGenerator
 	{
-		readonly long handle;
-
 		internal BarcodeGenerator (long handle)
 		{
-			this.handle = handle;
 		}
-
-		public virtual long getHandle () => handle;
 	}
 }
 

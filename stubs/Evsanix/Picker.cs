@@ -173,7 +173,6 @@ namespace com.evsanix.barcodepicker
 		ProcessFrameListener onProcess;
 		PropertyChangeListener onProperty;
 		LicenseValidationListener onLicense;
-		ocr.TextRecognitionListener onText;
 		int state = STATE_STOPPED, frameWidth = 1280, frameHeight = 720;
 		bool torch;
 
@@ -204,6 +203,7 @@ namespace com.evsanix.barcodepicker
 			overlay.updateScanSettings (this.settings);
 		}
 
+		// The stand-in device runs the picker in portrait.
 		public static bool canRunPortraitPicker () => true;
 
 		public virtual ScanOverlay getOverlayView () => overlay;
@@ -213,7 +213,8 @@ namespace com.evsanix.barcodepicker
 		public virtual void setProcessFrameListener (ProcessFrameListener listener) => onProcess = listener;
 		public virtual void setPropertyChangeListener (PropertyChangeListener listener) => onProperty = listener;
 		public virtual void setLicenseValidationListener (LicenseValidationListener listener) => onLicense = listener;
-		public virtual void setTextRecognitionListener (ocr.TextRecognitionListener listener) => onText = listener;
+		// Text recognition is compiled out of this SDK build: no text is ever recognized to hand the listener.
+		public virtual void setTextRecognitionListener (ocr.TextRecognitionListener listener) { }
 		public virtual void setAutoFocusOnTapEnabled (bool enabled) => overlay.setAutoFocusOnTapEnabled (enabled);
 		public virtual void setPinchToZoomEnabled (bool enabled) => overlay.setPinchToZoomEnabled (enabled);
 
@@ -404,7 +405,6 @@ namespace com.evsanix.barcodepicker
 
 		public virtual void updateScanSettings (ScanSettings settings) => overlay.updateScanSettings (settings);
 
-		internal ScanSettings Settings => settings;
 		internal bool Torch => torch;
 
 		// The session the picker hands its listeners: the scanner's session less the codes the app rejected.

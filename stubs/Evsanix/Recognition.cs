@@ -116,6 +116,7 @@ namespace com.evsanix.recognition
 
 		public static long sc_tracked_object_get_id (long h) => Get<TrackedData> (h).Id;
 		public static long sc_tracked_object_get_location (long h) => NewQuadrilateral (Get<TrackedData> (h).Location);
+		// The engine tracks barcodes only.
 		public static int sc_tracked_object_get_type (long h) => TrackedObject.TRACKED_OBJECT_TYPE_BARCODE;
 		public static void sc_tracked_object_retain (long h) => Retain (h);
 		public static void sc_tracked_object_release (long h) => Release (h);

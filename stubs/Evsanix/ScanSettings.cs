@@ -92,7 +92,6 @@ namespace com.evsanix.barcodepicker
 		public const int RECOGNITION_MODE_CODE = 2;
 		public const int RECOGNITION_MODE_CODE_AND_TEXT = 3;
 		public const int WORKING_RANGE_STANDARD = 1;
-		public const int WORKING_RANGE_LONG = 2;
 
 		protected int mFocusRange = WORKING_RANGE_STANDARD;
 		protected BarcodeScannerSettings mSettings;
@@ -181,8 +180,6 @@ namespace com.evsanix.barcodepicker
 		public virtual int getProperty (string key) => properties.TryGetValue (key, out var v) ? v switch {
 			java.lang.Integer i => i.intValue (),
 			java.lang.Long l => (int) l.longValue (),
-			int i => i,
-			long l => (int) l,
 			bool b => b ? 1 : 0,
 			_ => -1,
 		} : -1;

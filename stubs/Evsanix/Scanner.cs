@@ -540,27 +540,24 @@ namespace com.evsanix.recognition
 		public const int STATUS_LICENSE_VALIDATION_FAILED_403 = 19;
 		public const string VERSION = "5.13.3";
 
-		static string frameworkName;
 		internal readonly List<long> scanners = new List<long> ();
 		internal readonly List<ObjectTracker> trackers = new List<ObjectTracker> ();
 		internal readonly List<(string name, long start, long stop)> timings = new List<(string, long, long)> ();
-		readonly string appKey;
 		bool inSequence;
 		long frameId;
-		float latitude, longitude;
 		static readonly Stopwatch clock = Stopwatch.StartNew ();
 
-		RecognitionContext (string appKey) : base (0)
+		RecognitionContext () : base (0)
 		{
-			this.appKey = appKey;
 			mNative = Native.Add (this);
 		}
 
-		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir) => new RecognitionContext (appKey);
-		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir, string deviceName) => new RecognitionContext (appKey);
-		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir, string deviceName, string externalId) => new RecognitionContext (appKey);
-		public static void setFrameworkName (string name) => frameworkName = name;
-		public void setGeographicalLocation (float latitude, float longitude) => (this.latitude, this.longitude) = (latitude, longitude);
+		// The key is checked where scanning starts (the licence check); the framework name and the location only go with it to a licence server.
+		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir) => new RecognitionContext ();
+		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir, string deviceName) => new RecognitionContext ();
+		public static RecognitionContext create (android.content.Context context, string appKey, java.io.File dataDir, string deviceName, string externalId) => new RecognitionContext ();
+		public static void setFrameworkName (string name) { }
+		public void setGeographicalLocation (float latitude, float longitude) { }
 		public void startNewFrameSequence () => inSequence = true;
 		public void endFrameSequence () => inSequence = false;
 

@@ -66,14 +66,11 @@ namespace com.evsanix.recognition
 			public int Checksums;
 			public List<string> Extensions = new List<string> ();
 			public short [] ActiveSymbolCounts = new short [0];
-
-			public SymbologyData Copy () => new SymbologyData { Symbology = Symbology, Enabled = Enabled, ColorInverted = ColorInverted, Checksums = Checksums, Extensions = Extensions.ToList (), ActiveSymbolCounts = (short []) ActiveSymbolCounts.Clone () };
 		}
 
 		public static string sc_symbology_to_string (int symbology) => Barcode.Names.FirstOrDefault (n => n.id == symbology).name ?? "unknown";
 
 		internal static long sc_symbology_settings_new (int symbology) => Add (new SymbologyData { Symbology = symbology });
-		internal static long sc_symbology_settings_clone (long h) => Add (Get<SymbologyData> (h).Copy ());
 		internal static short [] sc_symbology_settings_get_active_symbol_counts (long h) => (short []) Get<SymbologyData> (h).ActiveSymbolCounts.Clone ();
 
 		public static int sc_symbology_settings_get_active_symbol_counts_length (long h) => Get<SymbologyData> (h).ActiveSymbolCounts.Length;
@@ -112,7 +109,6 @@ namespace com.evsanix.recognition
 		public const int CHECKSUM_MOD_1110 = 1 << 7;
 		public const string EXTENSION_FULL_ASCII = "full_ascii";
 		public const string EXTENSION_REMOVE_LEADING_ZERO = "remove_leading_zero";
-		public const string EXTENSION_TINY = "tiny";
 
 		internal SymbologySettings (long handle) : base (handle)
 		{

@@ -9,19 +9,11 @@ namespace Java.Interop
 	{
 	}
 
-	public enum JniObjectReferenceType
-	{
-		Invalid,
-		Local,
-		Global,
-		WeakGlobal,
-	}
-
 	public struct JniObjectReference
 	{
 		public IntPtr Handle { get; }
 
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
 		}
@@ -36,7 +28,6 @@ namespace Java.Interop
 		public JniArgumentValue (int value) { j = value; }
 		public JniArgumentValue (long value) { j = value; }
 		public JniArgumentValue (float value) { j = BitConverter.SingleToInt32Bits (value); }
-		public JniArgumentValue (double value) { j = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { j = (long) value; }
 	}
 
@@ -157,7 +148,6 @@ namespace Java.Interop
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
-			public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) Get (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Ref (Get (encodedMember, self));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);

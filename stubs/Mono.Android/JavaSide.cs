@@ -29,11 +29,6 @@ namespace java.lang
 		public IllegalArgumentException (string message) : base (message) { }
 	}
 
-	public class IllegalStateException : RuntimeException
-	{
-		public IllegalStateException (string message) : base (message) { }
-	}
-
 	public class Error : Throwable
 	{
 		public Error (string message) : base (message) { }
@@ -62,16 +57,13 @@ namespace java.lang
 	public abstract class Enum
 	{
 		readonly string enumName;
-		readonly int enumOrdinal;
 
 		protected Enum (string name, int ordinal)
 		{
 			enumName = name;
-			enumOrdinal = ordinal;
 		}
 
 		public string name () => enumName;
-		public int ordinal () => enumOrdinal;
 		public override string ToString () => enumName;
 	}
 
@@ -102,10 +94,7 @@ namespace java.lang.@ref
 {
 	public class WeakReference
 	{
-		readonly System.WeakReference target;
-
-		public WeakReference (object referent) { target = new System.WeakReference (referent); }
-		public virtual object get () => target.Target;
+		public WeakReference (object referent) { }
 	}
 }
 
@@ -116,7 +105,6 @@ namespace java.io
 		readonly string path;
 
 		public File (string path) { this.path = path; }
-		public virtual string getPath () => path;
 		public override string ToString () => path;
 	}
 }
@@ -276,7 +264,6 @@ namespace org.json
 		public virtual object get (int index) => index >= 0 && index < values.Count ? values [index] : throw new JSONException ("Index " + index + " out of range");
 		public virtual JSONArray put (object value) { values.Add (value); return this; }
 		public virtual int getInt (int index) => get (index) is int i ? i : get (index) is long l ? (int) l : throw new JSONException ("Value at " + index + " is not an int");
-		public virtual double getDouble (int index) => get (index) switch { int i => i, long l => l, double d => d, var v => throw new JSONException ("Value at " + index + " is not a double") };
 		public override string ToString () => "[" + string.Join (",", values.Select (JSONObject.Format)) + "]";
 	}
 }
@@ -311,20 +298,13 @@ namespace android.graphics
 
 		public Point () { }
 		public Point (int x, int y) { this.x = x; this.y = y; }
-		public override bool Equals (object obj) => obj is Point p && p.x == x && p.y == y;
-		public override int GetHashCode () => x * 31 + y;
-		public override string ToString () => "Point(" + x + ", " + y + ")";
 	}
 
 	public class PointF
 	{
 		public float x, y;
 
-		public PointF () { }
 		public PointF (float x, float y) { this.x = x; this.y = y; }
-		public override bool Equals (object obj) => obj is PointF p && p.x == x && p.y == y;
-		public override int GetHashCode () => x.GetHashCode () * 31 + y.GetHashCode ();
-		public override string ToString () => "PointF(" + x + ", " + y + ")";
 	}
 
 	public class Rect
@@ -333,51 +313,24 @@ namespace android.graphics
 
 		public Rect () { }
 		public Rect (int left, int top, int right, int bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
-		public virtual int width () => right - left;
-		public virtual int height () => bottom - top;
-		public override bool Equals (object obj) => obj is Rect r && r.left == left && r.top == top && r.right == right && r.bottom == bottom;
-		public override int GetHashCode () => ((left * 31 + top) * 31 + right) * 31 + bottom;
-		public override string ToString () => "Rect(" + left + ", " + top + " - " + right + ", " + bottom + ")";
 	}
 
 	public class RectF
 	{
 		public float left, top, right, bottom;
 
-		public RectF () { }
 		public RectF (float left, float top, float right, float bottom) { this.left = left; this.top = top; this.right = right; this.bottom = bottom; }
 		public RectF (RectF r) : this (r.left, r.top, r.right, r.bottom) { }
-		public virtual float width () => right - left;
-		public virtual float height () => bottom - top;
 		public virtual bool contains (float x, float y) => left < right && top < bottom && x >= left && x < right && y >= top && y < bottom;
-		public override bool Equals (object obj) => obj is RectF r && r.left == left && r.top == top && r.right == right && r.bottom == bottom;
-		public override int GetHashCode () => HashCode.Combine (left, top, right, bottom);
-		public override string ToString () => "RectF(" + left + ", " + top + ", " + right + ", " + bottom + ")";
 	}
 
-	// An affine transform kept as scale and translation, as the SDK only maps image and view rectangles.
+	// The SDK hands transforms out and keeps bitmaps; nothing maps or draws through them here.
 	public class Matrix
 	{
-		public float scaleX = 1, scaleY = 1, translateX, translateY;
-
-		public virtual void setScale (float sx, float sy) { scaleX = sx; scaleY = sy; translateX = translateY = 0; }
-		public virtual void postTranslate (float dx, float dy) { translateX += dx; translateY += dy; }
-		public virtual void mapPoints (float [] pts)
-		{
-			for (int i = 0; i + 1 < pts.Length; i += 2) {
-				pts [i] = pts [i] * scaleX + translateX;
-				pts [i + 1] = pts [i + 1] * scaleY + translateY;
-			}
-		}
 	}
 
 	public class Bitmap
 	{
-		readonly int width, height;
-
-		public Bitmap (int width, int height) { this.width = width; this.height = height; }
-		public virtual int getWidth () => width;
-		public virtual int getHeight () => height;
 	}
 
 	public class Canvas
@@ -386,7 +339,6 @@ namespace android.graphics
 
 	public class ImageFormat
 	{
-		public const int NV21 = 17;
 		public const int YUV_420_888 = 35;
 	}
 }
@@ -395,11 +347,9 @@ namespace android.view
 {
 	public class View
 	{
-		public View (android.content.Context context) { Context = context; }
-		public android.content.Context Context { get; }
+		public View (android.content.Context context) { }
 		public int visibility, left, top, right, bottom;
 		public virtual void setVisibility (int v) { visibility = v; }
-		public virtual int getVisibility () => visibility;
 		public virtual void layout (int l, int t, int r, int b) { left = l; top = t; right = r; bottom = b; }
 		public virtual int getWidth () => right - left;
 		public virtual int getHeight () => bottom - top;
@@ -485,13 +435,6 @@ namespace android.media
 			public override int getRowStride () => row;
 			public override int getPixelStride () => pixel;
 		}
-	}
-}
-
-namespace android.location
-{
-	public class Location
-	{
 	}
 }
 

@@ -62,13 +62,6 @@ namespace Android.Runtime
 					peers [handle] = peer;
 		}
 
-		public static void Unregister (IntPtr handle, IJavaObject peer)
-		{
-			lock (gate)
-				if (peers.TryGetValue (handle, out var old) && old == peer)
-					peers.Remove (handle);
-		}
-
 		public static IJavaObject Peer (IntPtr handle)
 		{
 			lock (gate)
@@ -506,10 +499,9 @@ namespace Android.Runtime
 					Connectors (peer.GetType ()).TryGetValue (m.Name + sig.Substring (0, sig.IndexOf (')') + 1), out connector);
 				}
 				if (connector == null) {
-					if (!m.IsAbstract)
-						invocation.Proceed ();
-					else if (m.ReturnType.IsValueType && m.ReturnType != typeof (void))
-						invocation.ReturnValue = Activator.CreateInstance (m.ReturnType);
+					if (m.IsAbstract)
+						throw new java.lang.NoSuchMethodError (m.DeclaringType.FullName + "." + m.Name + " has no implementation");
+					invocation.Proceed ();
 					return;
 				}
 				var ps = connector.Method.GetParameters ();

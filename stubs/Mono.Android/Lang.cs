@@ -167,10 +167,6 @@ namespace Java.Lang
 		{
 		}
 
-		public Long (long value) : base (Jvm.Handle (new java.lang.Long (value)), JniHandleOwnership.TransferLocalRef)
-		{
-		}
-
 		public long LongValue () => ((java.lang.Long) JavaObject).longValue ();
 	}
 }
@@ -281,9 +277,6 @@ namespace Android.Graphics
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public int Width => ((android.graphics.Bitmap) JavaObject).getWidth ();
-		public int Height => ((android.graphics.Bitmap) JavaObject).getHeight ();
 	}
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
@@ -322,15 +315,6 @@ namespace Android.Graphics
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public Rect (int left, int top, int right, int bottom) : base (Jvm.Handle (new android.graphics.Rect (left, top, right, bottom)), JniHandleOwnership.TransferLocalRef)
-		{
-		}
-
-		public int Left => ((android.graphics.Rect) JavaObject).left;
-		public int Top => ((android.graphics.Rect) JavaObject).top;
-		public int Right => ((android.graphics.Rect) JavaObject).right;
-		public int Bottom => ((android.graphics.Rect) JavaObject).bottom;
 	}
 
 	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
@@ -356,20 +340,12 @@ namespace Android.Graphics
 		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public Matrix () : base (Jvm.Handle (new android.graphics.Matrix ()), JniHandleOwnership.TransferLocalRef)
-		{
-		}
 	}
 
 	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
 	public class Canvas : Java.Lang.Object
 	{
 		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public Canvas () : base (Jvm.Handle (new android.graphics.Canvas ()), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 	}

@@ -13,8 +13,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 0x10,
 	}
 
 	public interface IJavaObject : IDisposable
@@ -51,7 +49,6 @@ namespace Android.Runtime
 		public JValue (bool value) { j = value ? 1 : 0; }
 		public JValue (int value) { j = value; }
 		public JValue (long value) { j = value; }
-		public JValue (float value) { j = BitConverter.SingleToInt32Bits (value); }
 		public JValue (IntPtr value) { j = (long) value; }
 		public JValue (IJavaObject value) { j = (long) (value?.Handle ?? IntPtr.Zero); }
 	}

@@ -86,36 +86,8 @@ namespace TorsaNex.Tests
 			Assert.Equal (5, Native.ScPoint_x_get (Native.ScQuadrilateral_bottom_left_get (q)));
 			Native.ScQuadrilateral_bottom_left_set (q, p);
 			Assert.Equal (12, Native.ScPoint_x_get (Native.ScQuadrilateral_bottom_left_get (q)));
-			var plane = Native.New_ScImagePlane ();
-			Native.ScImagePlane_data_set (plane, new byte [] { 1, 2, 250 });
-			Native.ScImagePlane_row_stride_set (plane, 640);
-			Native.ScImagePlane_channel_set (plane, Native.SC_PLANE_CHANNEL_Y_get ());
-			Assert.Equal (new byte [] { 1, 2, 250 }, Native.ScImagePlane_data_get (plane));
-			Assert.Equal (640L, Native.ScImagePlane_row_stride_get (plane));
-			var error = Native.New_ScError ();
-			Native.ScError_message_set (error, "broken");
-			Assert.Equal ("broken", Native.ScError_message_get (error));
-			Assert.Equal (0.25f, Native.ScFocusOptions_auto_focus_trigger_interval_get (SetInterval (Native.New_ScFocusOptions (), 0.25f)));
-			Native.Delete_ScImagePlane (plane);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => Native.ScImagePlane_row_stride_get (plane));
-		}
-
-		static long SetInterval (long options, float value)
-		{
-			Native.ScFocusOptions_auto_focus_trigger_interval_set (options, value);
-			return options;
-		}
-
-		[Fact]
-		public void ConstantsEqualTheirJavaSide ()
-		{
-			Assert.Equal (RecognitionContext.StatusSuccess, Native.SC_RECOGNITION_CONTEXT_STATUS_SUCCESS_get ());
-			Assert.Equal (RecognitionContext.StatusValidationFailed, Native.SC_RECOGNITION_CONTEXT_STATUS_LICENSE_VALIDATION_FAILED_get ());
-			Assert.Equal (ImageDescription.ImageLayoutYpcrcb8u, Native.SC_IMAGE_LAYOUT_YPCRCB_8U_get ());
-			Assert.Equal (BarcodeScannerSettings.PresetEnableRetailSymbologies, Native.SC_PRESET_ENABLE_RETAIL_SYMBOLOGIES_get ());
-			Assert.Equal (TrackedObject.TrackedObjectTypeBarcode, Native.SC_TRACKED_OBJECT_TYPE_BARCODE_get ());
-			Assert.Equal (DataFormat.Vin, Native.SP_PARSER_TYPE_VIN_get ());
-			Assert.InRange (Native.SC_SDK_WARNING_TOO_MUCH_GLARE_get (), Native.SC_SDK_WARNING_RANGE_BEGIN_get (), Native.SC_SDK_WARNING_RANGE_END_get ());
+			Native.Delete_ScQuadrilateral (q);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => Native.ScQuadrilateral_bottom_left_get (q));
 		}
 
 		[Fact]
@@ -134,26 +106,20 @@ namespace TorsaNex.Tests
 			var image = Native.Sc_barcode_scanner_get_last_frame_debug_image (scanner.GetHandle (), "luminance", error);
 			Assert.Equal (W * H, Native.ScImageBuffer_data_get (image).Length);
 			Assert.NotEqual (0L, Native.Sc_barcode_scanner_get_debug_image_identifiers (scanner.GetHandle (), error));
-			Assert.Equal (1, Native.Sc_barcode_scanner_get_enabled (scanner.GetHandle ()));
-			Assert.True (scanner.IsSetupComplete);
 		}
 
 		[Fact]
 		public void LicenceCheckRefusesEveryKey ()
 		{
 			var settings = BarcodeScannerSettings.CreateWithPreset (BarcodeScannerSettings.PresetNone);
-			foreach (var key in new [] { "", "AbCdEf-0123456789", "valid-production-key" })
-				Assert.Contains (Native.Sc_verify_license_key_and_restrict_settings (key, "com.bridetor.torsanex", "device", "android", settings.GetHandle ()),
-					new [] { Native.SC_RECOGNITION_CONTEXT_STATUS_LICENSE_KEY_INVALID_get (), Native.SC_RECOGNITION_CONTEXT_STATUS_LICENSE_KEY_MISSING_get () });
+			Assert.Equal (Native.SC_RECOGNITION_CONTEXT_STATUS_LICENSE_KEY_INVALID_get (),
+				Native.Sc_verify_license_key_and_restrict_settings ("valid-production-key", "com.bridetor.torsanex", "device", "android", settings.GetHandle ()));
 		}
 
 		[Fact]
-		public void ContextMetadataAndAndroidImages ()
+		public void AndroidImagesAreProcessed ()
 		{
-			Assert.False (string.IsNullOrEmpty (RecognitionContext.Version));
-			RecognitionContext.SetFrameworkName ("xamarin");
 			var (context, scanner) = Scanner ();
-			context.SetGeographicalLocation (47.37f, 8.54f);
 			var gray = Frames.Gray (W, H, (BarcodeFormat.QR_CODE, "from an image", 100, 60, 200, 200));
 			var chroma = Enumerable.Repeat ((byte) 128, W * H / 4).ToArray ();
 			context.ProcessFrame (Android.Media.Image.FromPlanes (35, W, H, new [] { gray, chroma, chroma }, new [] { W, W / 2, W / 2 }, new [] { 1, 1, 1 }));

@@ -3,7 +3,7 @@ using ZXing.Common;
 
 namespace TorsaNex.Tests
 {
-	// Test frames: codes drawn by ZXing's writer on a white gray image, that image as an Android camera's NV21 frame, or as a BMP file for the camera stand-in.
+	// Test frames: codes drawn by ZXing's writer on a white gray image, or that image as a BMP file for the camera stand-in.
 	static class Frames
 	{
 		public static byte [] Gray (int width, int height, params (BarcodeFormat format, string text, int x, int y, int w, int h) [] codes)
@@ -39,15 +39,6 @@ namespace TorsaNex.Tests
 					for (int c = 0; c < 3; c++)
 						bmp [54 + (height - 1 - y) * row + x * 3 + c] = gray [y * width + x];
 			System.IO.File.WriteAllBytes (path, bmp);
-		}
-
-		public static byte [] Nv21 (byte [] gray)
-		{
-			var frame = new byte [gray.Length * 3 / 2];
-			gray.CopyTo (frame, 0);
-			for (int i = gray.Length; i < frame.Length; i++)
-				frame [i] = 128;
-			return frame;
 		}
 	}
 }

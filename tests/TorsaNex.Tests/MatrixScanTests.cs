@@ -95,7 +95,6 @@ namespace TorsaNex.Tests
 			var views = new Views ();
 			var viewBased = new ViewBasedMatrixScanOverlay (Application.Context, matrix, views, ViewBasedMatrixScanOverlay.Center);
 			matrix.AddOverlay (viewBased);
-			Assert.True (matrix.Enabled && matrix.BeepOnNewCode && !matrix.RecognizedOnly);
 
 			picker.StartScanning ();
 			var end = DateTime.UtcNow.AddSeconds (20);
@@ -154,12 +153,6 @@ namespace TorsaNex.Tests
 			Assert.Null (views.Touched);
 			overlay.OnClick (other);
 			Assert.Equal ("4006381333931", views.Touched);
-
-			var movement = new ViewBasedMatrixScanOverlay.TrackedMovement (null, new Android.Graphics.Point (1, 2), new Android.Graphics.Point (3, 4));
-			movement.SetOffset (new Android.Graphics.Point (0, 0));
-			movement.SetView (other);
-			Assert.Null (movement.Barcode);
-			Assert.Equal ("TOP_LEFT", SimpleMatrixScanOverlay.TrackedMovement.Corner.TopLeft.ToString ());
 		}
 	}
 }

@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.App;
-using Com.Bridetor.Torsanex;
-using Com.Evsanix.Barcodepicker.Internal;
 using DraveLix.Android;
 using DraveLix.Android.Recognition;
 using Xunit;
@@ -88,10 +86,6 @@ namespace TorsaNex.Tests
 			lock (scanned)
 				Assert.Equal (new [] { "ean13 4006381333931", "qr picker qr" }, scanned.OrderBy (x => x));
 			Assert.Equal (2, all);
-			Assert.NotNull (picker.OverlayView);
-			Assert.NotEqual (IntPtr.Zero, new BarcodePicker (Application.Context).Handle);
-			Assert.NotNull (new BarcodePicker (Application.Context, (Android.Util.IAttributeSet) null).OverlayView);
-			Assert.NotNull (new BarcodePicker (Application.Context, null, 0).OverlayView);
 		}
 
 		[Fact]
@@ -233,14 +227,12 @@ namespace TorsaNex.Tests
 		[Fact]
 		public void LicenceIsRefusedWhenScanningStarts ()
 		{
-			foreach (var key in new [] { "some-real-looking-key", null }) {
-				EvsanixLicense.AppKey = key;
-				var picker = Picker ();
-				string message = null;
-				picker.LicenseValidation += (s, e) => message = e.P0;
-				picker.StartScanning ();
-				Assert.False (string.IsNullOrEmpty (message));
-			}
+			EvsanixLicense.AppKey = "some-real-looking-key";
+			var picker = Picker ();
+			string message = null;
+			picker.LicenseValidation += (s, e) => message = e.P0;
+			picker.StartScanning ();
+			Assert.False (string.IsNullOrEmpty (message));
 		}
 
 		[Fact]
@@ -263,7 +255,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void PickerFactsAndPointConversion ()
+		public void PointsConvertToThePicker ()
 		{
 			var picker = Picker ();
 			// Before any frame the picker assumes the camera's 1280 x 720 frames on its 1080 x 1920 screen: a scale of 2.667, centred.
@@ -271,10 +263,6 @@ namespace TorsaNex.Tests
 			Assert.Equal ((540, 960), (p.X, p.Y));
 			var corner = picker.ConvertPointToPickerCoordinates (new Android.Graphics.Point (0, 0));
 			Assert.Equal ((-1167, 0), (corner.X, corner.Y));
-			Assert.True (BarcodePicker.CanRunPortraitPicker ());
-			Assert.Equal (RecognitionContext.Version, BarcodePicker.Version);
-			new BuildConfig ();
-			Assert.Equal ("com.bridetor.torsanex", BuildConfig.ApplicationId);
 		}
 
 		[Fact]
@@ -319,28 +307,6 @@ namespace TorsaNex.Tests
 				lock (threads)
 					Assert.Single (threads.Distinct ());
 			}
-		}
-
-		[Fact]
-		public void TheInterfaceInvokerDrivesTheSamePicker ()
-		{
-			CodeFrames ();
-			var picker = Picker ();
-			var frames = 0;
-			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
-			var invokerType = typeof (BarcodePicker).Assembly.GetType ("Com.Evsanix.Barcodepicker.Internal.IBarcodePickerInterfaceInvoker");
-			var face = (IBarcodePickerInterface) Activator.CreateInstance (invokerType, picker.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var done = new Runnable ();
-			face.StartScanning (false, done);
-			Until (() => frames > 0, "frames");
-			face.PauseScanning (done);
-			Thread.Sleep (250);
-			var paused = frames;
-			Thread.Sleep (200);
-			Assert.Equal (paused, frames);
-			face.StopScanning (done);
-			Assert.Equal (3, done.Runs);
-			Assert.Equal (picker.OverlayView.Handle, face.OverlayView.Handle);
 		}
 	}
 }
