@@ -303,7 +303,7 @@ namespace TorsaNex.Tests
 				Thread.Sleep (100);
 				lock (threads)
 					threads.Clear ();
-				Thread.Sleep (200);
+				Until (() => { lock (threads) return threads.Count >= 3; }, "frames after a restart");
 				lock (threads)
 					Assert.Single (threads.Distinct ());
 			}
