@@ -173,6 +173,11 @@ namespace com.evsanix.recognition
 			return (10 - sum % 10) % 10;
 		}
 
+		const string Code39Chars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
+
+		// The modulo 43 check value of Code 39 characters, as HIBC uses it too.
+		static int Mod43 (string text) => text.Sum (c => Code39Chars.IndexOf (c)) % 43;
+
 		// GS1 element strings: "(AI)value" or FNC1-separated raw data; the AI decides a value's length.
 		static readonly Dictionary<string, int> fixedAis = new Dictionary<string, int> {
 			["00"] = 18, ["01"] = 14, ["02"] = 14, ["11"] = 6, ["12"] = 6, ["13"] = 6, ["15"] = 6, ["16"] = 6, ["17"] = 6, ["20"] = 2,
@@ -237,9 +242,8 @@ namespace com.evsanix.recognition
 			var m = Regex.Match (text.Trim ('*'), @"^\+([A-Z][A-Z0-9]{3})([A-Z0-9]{1,18})([0-9])(.)$");
 			if (!m.Success)
 				throw new FormatException ("Not HIBC primary data");
-			const string chars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
 			var body = text.Trim ('*').Substring (0, text.Trim ('*').Length - 1);
-			var check = chars [body.Sum (c => chars.IndexOf (c)) % 43];
+			var check = Code39Chars [Mod43 (body)];
 			return new [] {
 				F ("labelerIdentificationCode", m.Groups [1].Value), F ("productOrCatalogNumber", m.Groups [2].Value),
 				F ("unitOfMeasure", m.Groups [3].Value, m.Groups [4].Value [0] == check ? null : "Check character should be " + check),

@@ -101,17 +101,18 @@ namespace com.evsanix.recognition
 		// Codes whose pattern is found but that were not decoded: ZXing.Net's 2D detectors locate a symbol without decoding it.
 		static List<Found> Locate (LuminanceSource source, BarcodeScannerSettings s, List<Found> decoded, int left, int top)
 		{
-			var bits = new HybridBinarizer (source).BlackMatrix;
+			// The image is binarized once, on the first detector's demand.
+			var image = new BinaryBitmap (new HybridBinarizer (source));
 			var hints = new Dictionary<DecodeHintType, object> { [DecodeHintType.TRY_HARDER] = true };
 			var located = new List<(int, ResultPoint [])> ();
 			if (s.isEnabled (Barcode.SYMBOLOGY_QR))
-				located.AddRange (new ZXing.Multi.QrCode.Internal.MultiDetector (bits).detectMulti (hints).Select (r => (Barcode.SYMBOLOGY_QR, r.Points)));
+				located.AddRange (new ZXing.Multi.QrCode.Internal.MultiDetector (image.BlackMatrix).detectMulti (hints).Select (r => (Barcode.SYMBOLOGY_QR, r.Points)));
 			if (s.isEnabled (Barcode.SYMBOLOGY_DATA_MATRIX))
-				located.Add ((Barcode.SYMBOLOGY_DATA_MATRIX, new ZXing.Datamatrix.Internal.Detector (bits).detect ()?.Points));
+				located.Add ((Barcode.SYMBOLOGY_DATA_MATRIX, new ZXing.Datamatrix.Internal.Detector (image.BlackMatrix).detect ()?.Points));
 			if (s.isEnabled (Barcode.SYMBOLOGY_AZTEC))
-				located.Add ((Barcode.SYMBOLOGY_AZTEC, new ZXing.Aztec.Internal.Detector (bits).detect ()?.Points));
+				located.Add ((Barcode.SYMBOLOGY_AZTEC, new ZXing.Aztec.Internal.Detector (image.BlackMatrix).detect ()?.Points));
 			if (s.isEnabled (Barcode.SYMBOLOGY_PDF417))
-				located.AddRange ((ZXing.PDF417.Internal.Detector.detect (new BinaryBitmap (new HybridBinarizer (source)), hints, true)?.Points ?? new List<ResultPoint []> ())
+				located.AddRange ((ZXing.PDF417.Internal.Detector.detect (image, hints, true)?.Points ?? new List<ResultPoint []> ())
 					.Select (p => (Barcode.SYMBOLOGY_PDF417, p)));
 			var found = new List<Found> ();
 			foreach (var (symbology, points) in located.Where (l => l.Item2 != null)) {
@@ -172,17 +173,16 @@ namespace com.evsanix.recognition
 
 		static bool Checked (int checksum, int symbology, string text)
 		{
-			const string code39 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
 			var body = text.Substring (0, Math.Max (0, text.Length - 1));
 			if (checksum == SymbologySettings.CHECKSUM_MOD_43)
-				return text.Length > 1 && body.Sum (c => code39.IndexOf (c)) % 43 == code39.IndexOf (text [^1]);
+				return text.Length > 1 && Mod43 (body) == Code39Chars.IndexOf (text [^1]);
 			if (text.Length < 2 || !text.All (char.IsAsciiDigit))
 				return false;
-			// Weights run from the right of the data: MSI doubles every other digit (Luhn), Interleaved 2 of 5 weighs 3 and 1; MOD 11 weighs 2 to 7.
+			// Weights run from the right of the data: MSI doubles every other digit (Luhn), Interleaved 2 of 5 weighs 3 and 1 (as GS1 does); MOD 11 weighs 2 to 7.
 			int Sum (Func<int, int, int> term) => body.Reverse ().Select ((c, i) => term (c - '0', i)).Sum () + text [^1] - '0';
 			return checksum switch {
 				SymbologySettings.CHECKSUM_MOD_10 when symbology == Barcode.SYMBOLOGY_MSI_PLESSEY => Sum ((d, i) => i % 2 == 0 ? 2 * d / 10 + 2 * d % 10 : d) % 10 == 0,
-				SymbologySettings.CHECKSUM_MOD_10 => Sum ((d, i) => i % 2 == 0 ? 3 * d : d) % 10 == 0,
+				SymbologySettings.CHECKSUM_MOD_10 => Mod10 (body) == text [^1] - '0',
 				SymbologySettings.CHECKSUM_MOD_11 => Sum ((d, i) => d * (2 + i % 6)) % 11 == 0,
 				SymbologySettings.CHECKSUM_MOD_1010 => Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, body) && Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, text),
 				SymbologySettings.CHECKSUM_MOD_1110 => Checked (SymbologySettings.CHECKSUM_MOD_11, symbology, body) && Checked (SymbologySettings.CHECKSUM_MOD_10, symbology, text),
