@@ -298,6 +298,8 @@ namespace android.graphics
 
 		public Point () { }
 		public Point (int x, int y) { this.x = x; this.y = y; }
+		public override bool Equals (object obj) => obj is Point p && p.x == x && p.y == y;
+		public override int GetHashCode () => x * 31 + y;
 	}
 
 	public class PointF

@@ -60,6 +60,7 @@ namespace TorsaNex.Tests
 			Assert.Equal (first.Keys.Select (k => k.LongValue ()).OrderBy (x => x), second.Keys.Select (k => k.LongValue ()).OrderBy (x => x));
 			Assert.True (second [qrId].Location.TopLeft.X >= 420);
 			Assert.True (second [qrId].ShouldAnimateFromPreviousToNextState ());
+			Assert.False (second.Single (p => p.Value.Data == "4006381333931").Value.ShouldAnimateFromPreviousToNextState ());
 			Assert.False (tracker.DidSeeNewTrackThenReset ());
 
 			Process (context, Frames.Gray (W, H, ean));
