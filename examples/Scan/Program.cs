@@ -25,7 +25,11 @@ picker.Scan += (s, e) => {
 	foreach (var code in e.P0.NewlyRecognizedCodes)
 		Console.WriteLine (code.SymbologyName + ": " + code.Data);
 };
-picker.ProcessFrame += (s, e) => Interlocked.Increment (ref processed);
+// Stopped from the frame's own event: the camera goes round its folder again, and a frame more could repeat the first code.
+picker.ProcessFrame += (s, e) => {
+	if (Interlocked.Increment (ref processed) == frameCount)
+		picker.StopScanning ();
+};
 
 picker.StartScanning ();
 var deadline = DateTime.UtcNow.AddSeconds (30);

@@ -53,6 +53,24 @@ namespace Android.Runtime
 			}
 		}
 
+		// An array's handle is a local reference, dropped when its user deletes it: arrays have no peers, the binding copies them.
+		public static void Release (IntPtr handle)
+		{
+			lock (gate) {
+				var i = (long) handle;
+				if (i > 0 && i < objects.Count && objects [(int) i] is Array a) {
+					ids.Remove (a);
+					objects [(int) i] = null;
+				}
+			}
+		}
+
+		static bool Known (object value)
+		{
+			lock (gate)
+				return ids.ContainsKey (value);
+		}
+
 		public static void Register (IntPtr handle, IJavaObject peer)
 		{
 			if (handle == IntPtr.Zero)
@@ -508,8 +526,12 @@ namespace Android.Runtime
 				var args = new object [ps.Length];
 				args [0] = IntPtr.Zero;
 				args [1] = handle;
+				// Arrays handed to the call get local references, which go when it returns.
+				var locals = new List<IntPtr> ();
 				for (int i = 2; i < ps.Length; i++) {
 					var v = invocation.Arguments [i - 2];
+					if (v is Array && !Known (v))
+						locals.Add (Handle (v));
 					args [i] = ps [i].ParameterType == typeof (IntPtr) ? Handle (v) : v;
 				}
 				object result;
@@ -518,6 +540,9 @@ namespace Android.Runtime
 				} catch (TargetInvocationException e) {
 					ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 					throw;
+				} finally {
+					foreach (var h in locals)
+						Release (h);
 				}
 				if (m.ReturnType != typeof (void))
 					invocation.ReturnValue = result is IntPtr h && m.ReturnType != typeof (IntPtr) ? (h == IntPtr.Zero ? null : Object (h)) : result;

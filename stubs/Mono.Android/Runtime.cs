@@ -80,7 +80,7 @@ namespace Android.Runtime
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.Handle (Jvm.Object (jobject).GetType ());
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
-		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) => Jvm.Release (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => ((Type) Jvm.Object (clazz)).IsInstanceOfType (Jvm.Object (obj));
 		public static string GetClassNameFromInstance (IntPtr jobject) => Jvm.JniName (Jvm.JavaType (Jvm.Object (jobject).GetType ())).Replace ('/', '.');
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (kls, name, signature);
@@ -107,6 +107,8 @@ namespace Android.Runtime
 				Buffer.BlockCopy (b, 0, dest, 0, b.Length);
 			else
 				Array.Copy (src, dest, src.Length);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				Jvm.Release (array_ptr);
 			return dest;
 		}
 

@@ -284,6 +284,22 @@ namespace TorsaNex.Tests
 			Assert.Equal (1, scans);
 		}
 
+		// A frame handed to the app is let go once its event returns: memory does not grow with the frames.
+		[Fact]
+		public void FramesAreLetGoAfterTheirEvent ()
+		{
+			Frames.WriteBmp (Path.Combine (folder, "blank.bmp"), Frames.Gray (1280, 720), 1280, 720);
+			var picker = Picker ();
+			var frames = 0;
+			picker.ProcessFrame += (s, e) => Interlocked.Increment (ref frames);
+			picker.StartScanning ();
+			Until (() => frames >= 5, "frames");
+			var before = GC.GetTotalMemory (true);
+			var start = frames;
+			Until (() => frames >= start + 40, "40 more frames");
+			Assert.InRange (GC.GetTotalMemory (true) - before, long.MinValue, 20_000_000);
+		}
+
 		[Fact]
 		public void ARestartLeavesOneCameraThread ()
 		{

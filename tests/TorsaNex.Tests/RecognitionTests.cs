@@ -148,6 +148,20 @@ namespace TorsaNex.Tests
 			Assert.Equal (new [] { "42" }, Scan (BarcodeFormat.CODE_128, "042", Barcode.SymbologyCode128, s => s.SetExtensionEnabled (SymbologySettings.ExtensionRemoveLeadingZero, true)));
 		}
 
+		// A frame handed to the engine is let go once processed: memory does not grow with the frames.
+		[Fact]
+		public void ProcessedFramesAreLetGo ()
+		{
+			var (context, _) = NewScanner ();
+			var frame = new byte [1280 * 720];
+			var d = new ImageDescription { Width = 1280, Height = 720, Layout = ImageDescription.ImageLayoutGray8u, FirstPlaneRowBytes = 1280 };
+			d.SetMemorySize (frame.Length);
+			var before = System.GC.GetTotalMemory (true);
+			for (int i = 0; i < 40; i++)
+				context.ProcessFrame (d, frame);
+			Assert.InRange (System.GC.GetTotalMemory (true) - before, long.MinValue, 10_000_000);
+		}
+
 		[Fact]
 		public void BadFramesThrowContextStatusException ()
 		{
