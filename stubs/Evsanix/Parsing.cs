@@ -426,7 +426,17 @@ namespace com.evsanix.recognition
 		public static void sp_transformation_data_free (long h) => Delete (h);
 		public static long sp_transformation_data_get_type (long h) => Get<Item> (h).Type;
 		public static long sp_transformation_data_get_string_value (long h) => NewData (Get<Item> (h).Value);
-		public static long sp_transformation_data_get_byte_value (long h) => Get<Item> (h).Raw == null ? 0 : NewData (Encoding.UTF8.GetString (Get<Item> (h).Raw));
+		// The raw value as it is: bytes that are not UTF-8 do not go through a string.
+		public static long sp_transformation_data_get_byte_value (long h)
+		{
+			var raw = Get<Item> (h).Raw;
+			if (raw == null)
+				return 0;
+			var d = NewStruct ("SpData");
+			Field (d, "data", (sbyte []) (Array) raw.Clone ());
+			Field (d, "length", (long) raw.Length);
+			return d;
+		}
 		public static long sp_transformation_data_get_error_message (long h) => Get<Item> (h).Error == null ? 0 : NewData (Get<Item> (h).Error);
 		public static int sp_transformation_data_is_ok (long h) => Get<Item> (h).Error == null ? SP_TRUE_get () : SP_FALSE_get ();
 		public static long sp_transformation_data_make_array (long size) => Add (new long [size]);
