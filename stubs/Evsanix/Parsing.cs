@@ -34,17 +34,20 @@ namespace com.evsanix.recognition
 {
 	public static partial class Native
 	{
-		// SpData: a string handed out by the parsers, kept as its UTF-8 bytes.
-		static long NewData (string text)
+		// SpData: a string handed out by the parsers, kept as its UTF-8 bytes, or bytes as they are.
+		static long NewData (string text) => NewData (Encoding.UTF8.GetBytes (text ?? ""));
+
+		static long NewData (byte [] bytes)
 		{
 			var d = NewStruct ("SpData");
-			SetData (d, text);
+			SetData (d, bytes);
 			return d;
 		}
 
-		static void SetData (long d, string text)
+		static void SetData (long d, string text) => SetData (d, Encoding.UTF8.GetBytes (text ?? ""));
+
+		static void SetData (long d, byte [] bytes)
 		{
-			var bytes = Encoding.UTF8.GetBytes (text ?? "");
 			Field (d, "data", (sbyte []) (Array) bytes);
 			Field (d, "length", (long) bytes.Length);
 		}
@@ -426,17 +429,7 @@ namespace com.evsanix.recognition
 		public static void sp_transformation_data_free (long h) => Delete (h);
 		public static long sp_transformation_data_get_type (long h) => Get<Item> (h).Type;
 		public static long sp_transformation_data_get_string_value (long h) => NewData (Get<Item> (h).Value);
-		// The raw value as it is: bytes that are not UTF-8 do not go through a string.
-		public static long sp_transformation_data_get_byte_value (long h)
-		{
-			var raw = Get<Item> (h).Raw;
-			if (raw == null)
-				return 0;
-			var d = NewStruct ("SpData");
-			Field (d, "data", (sbyte []) (Array) raw.Clone ());
-			Field (d, "length", (long) raw.Length);
-			return d;
-		}
+		public static long sp_transformation_data_get_byte_value (long h) => Get<Item> (h).Raw == null ? 0 : NewData ((byte []) Get<Item> (h).Raw.Clone ());
 		public static long sp_transformation_data_get_error_message (long h) => Get<Item> (h).Error == null ? 0 : NewData (Get<Item> (h).Error);
 		public static int sp_transformation_data_is_ok (long h) => Get<Item> (h).Error == null ? SP_TRUE_get () : SP_FALSE_get ();
 		public static long sp_transformation_data_make_array (long size) => Add (new long [size]);

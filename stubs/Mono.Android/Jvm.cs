@@ -530,9 +530,10 @@ namespace Android.Runtime
 				var locals = new List<IntPtr> ();
 				for (int i = 2; i < ps.Length; i++) {
 					var v = invocation.Arguments [i - 2];
-					if (v is Array && !Known (v))
-						locals.Add (Handle (v));
+					var local = v is Array && !Known (v);
 					args [i] = ps [i].ParameterType == typeof (IntPtr) ? Handle (v) : v;
+					if (local)
+						locals.Add ((IntPtr) args [i]);
 				}
 				object result;
 				try {
