@@ -11,27 +11,27 @@ namespace Com.Bridetor.Torsanex
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[Register ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.bridetor.torsanex";
+		public const string ApplicationId = "com.bridetor.torsanex";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[Register ("FLAVOR")]
-		public const string Flavor = (string) "standard";
+		public const string Flavor = "standard";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bridetor.torsanex']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[Register ("VERSION_NAME")]
-		public const string VersionName = (string) "1.0";
+		public const string VersionName = "1.0";
 
 		internal static IntPtr class_ref {
 			get {

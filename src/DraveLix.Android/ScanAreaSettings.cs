@@ -13,11 +13,11 @@ namespace DraveLix.Android { [global::Android.Runtime.Register ("com/evsanix/bar
 	
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanAreaSettings']/field[@name='DIRECTION_HORIZONTAL']"
 	[Register ("DIRECTION_HORIZONTAL")]
-	public const int DirectionHorizontal = (int) 2;
+	public const int DirectionHorizontal = 2;
 	
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanAreaSettings']/field[@name='DIRECTION_VERTICAL']"
 	[Register ("DIRECTION_VERTICAL")]
-	public const int DirectionVertical = (int) 1;
+	public const int DirectionVertical = 1;
 
 	static Delegate cb_clone;
 #pragma warning disable 0169

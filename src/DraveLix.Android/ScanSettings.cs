@@ -11,39 +11,39 @@ namespace DraveLix.Android
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='CAMERA_FACING_BACK']"
 		[Register ("CAMERA_FACING_BACK")]
-		public const int CameraFacingBack = (int) 0;
+		public const int CameraFacingBack = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='CAMERA_FACING_FRONT']"
 		[Register ("CAMERA_FACING_FRONT")]
-		public const int CameraFacingFront = (int) 1;
+		public const int CameraFacingFront = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='ORIENTATION_LANDSCAPE']"
 		[Register ("ORIENTATION_LANDSCAPE")]
-		public const int OrientationLandscape = (int) 0;
+		public const int OrientationLandscape = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='ORIENTATION_PORTRAIT']"
 		[Register ("ORIENTATION_PORTRAIT")]
-		public const int OrientationPortrait = (int) 1;
+		public const int OrientationPortrait = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='RECOGNITION_MODE_CODE']"
 		[Register ("RECOGNITION_MODE_CODE")]
-		public const int RecognitionModeCode = (int) 2;
+		public const int RecognitionModeCode = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='RECOGNITION_MODE_CODE_AND_TEXT']"
 		[Register ("RECOGNITION_MODE_CODE_AND_TEXT")]
-		public const int RecognitionModeCodeAndText = (int) 3;
+		public const int RecognitionModeCodeAndText = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='RECOGNITION_MODE_TEXT']"
 		[Register ("RECOGNITION_MODE_TEXT")]
-		public const int RecognitionModeText = (int) 1;
+		public const int RecognitionModeText = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='WORKING_RANGE_LONG']"
 		[Register ("WORKING_RANGE_LONG")]
-		public const int WorkingRangeLong = (int) 2;
+		public const int WorkingRangeLong = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/field[@name='WORKING_RANGE_STANDARD']"
 		[Register ("WORKING_RANGE_STANDARD")]
-		public const int WorkingRangeStandard = (int) 1;
+		public const int WorkingRangeStandard = 1;
 		static Delegate cb_getAreaSettingsLandscape;
 		static Delegate cb_setAreaSettingsLandscape_Lcom_evsanix_barcodepicker_ScanAreaSettings_;
 		static Delegate cb_getAreaSettingsPortrait;

@@ -7,16 +7,16 @@ namespace DraveLix.Android
 	{
 
 		[global::Android.Runtime.RegisterAttribute ("RECOGNITION_MODE")]
-		public const int RecognitionMode = (int) 2;
+		public const int RecognitionMode = 2;
 
 		[global::Android.Runtime.RegisterAttribute ("RELATIVE_ZOOM")]
-		public const int RelativeZoom = (int) 3;
+		public const int RelativeZoom = 3;
 
 		[global::Android.Runtime.RegisterAttribute ("SWITCH_CAMERA")]
-		public const int SwitchCamera = (int) 1;
+		public const int SwitchCamera = 1;
 
 		[global::Android.Runtime.RegisterAttribute ("TORCH")]
-		public const int Torch = (int) 0;
+		public const int Torch = 0;
 
 		internal PropertyChangeListener ()
 		{

@@ -118,7 +118,7 @@ namespace DraveLix.Android
       const string __id = "(Landroid/content/Context;Lcom/evsanix/barcodepicker/ScanSettings;)V";
       JniArgumentValue* __args = stackalloc JniArgumentValue [2];
       __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-      __args [1] = new JniArgumentValue (((object) p1) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+      __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
       var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
       SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
       _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -1092,6 +1092,5 @@ namespace DraveLix.Android
     private global::System.WeakReference weak_implementor_SetProcessFrameListener;
     private global::System.WeakReference weak_implementor_SetPropertyChangeListener;
     private global::System.WeakReference weak_implementor_TextRecognition;
-    private global::System.WeakReference weak_implementor_SetTextRecognitionListener;
   }
 }

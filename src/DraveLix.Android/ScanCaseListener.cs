@@ -7,16 +7,16 @@ namespace DraveLix.Android
 	{
 
 		[global::Android.Runtime.RegisterAttribute ("STATE_CHANGE_REASON_HARDWARE_BUTTON")]
-		public const int StateChangeReasonHardwareButton = (int) 4;
+		public const int StateChangeReasonHardwareButton = 4;
 
 		[global::Android.Runtime.RegisterAttribute ("STATE_CHANGE_REASON_MANUAL")]
-		public const int StateChangeReasonManual = (int) 1;
+		public const int StateChangeReasonManual = 1;
 
 		[global::Android.Runtime.RegisterAttribute ("STATE_CHANGE_REASON_TIMEOUT")]
-		public const int StateChangeReasonTimeout = (int) 2;
+		public const int StateChangeReasonTimeout = 2;
 
 		[global::Android.Runtime.RegisterAttribute ("STATE_CHANGE_REASON_VOLUME_BUTTON")]
-		public const int StateChangeReasonVolumeButton = (int) 3;
+		public const int StateChangeReasonVolumeButton = 3;
 
 		internal ScanCaseListener ()
 		{

@@ -15,7 +15,7 @@ namespace DraveLix.Android
         public ScanCaseDidProcessHandler DidProcessHandler;
         public ScanCaseDidScanHandler DidScanHandler;
         public IScanCaseListenerImplementor (object sender)
-            : base ((global::System.IntPtr) global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/evsanix/barcodepicker/ScanCaseListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
+            : base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/evsanix/barcodepicker/ScanCaseListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
         {
             global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
             this.sender = sender;
