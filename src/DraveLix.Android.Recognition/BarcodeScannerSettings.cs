@@ -353,7 +353,7 @@ namespace DraveLix.Android.Recognition {
 				const string __id = "setCodeLocationArea1d.(Landroid/graphics/RectF;)V";
 		
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				GC.KeepAlive (value);
 			}
@@ -406,7 +406,7 @@ namespace DraveLix.Android.Recognition {
 				const string __id = "setCodeLocationArea2d.(Landroid/graphics/RectF;)V";
 		
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				GC.KeepAlive (value);
 			}
@@ -663,7 +663,7 @@ namespace DraveLix.Android.Recognition {
 				const string __id = "setSearchArea.(Landroid/graphics/RectF;)V";
 		
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				GC.KeepAlive (value);
 			}
