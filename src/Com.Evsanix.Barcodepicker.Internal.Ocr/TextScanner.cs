@@ -9,7 +9,7 @@ namespace Com.Evsanix.Barcodepicker.Internal.Ocr {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.ocr']/class[@name='TextScanner']/field[@name='ENABLED']"
 		[Register ("ENABLED")]
-		public const bool Enabled = (bool) false;
+		public const bool Enabled = false;
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/barcodepicker/internal/ocr/TextScanner", typeof (TextScanner));
 

@@ -9,9 +9,9 @@ namespace Com.Evsanix.Barcodepicker.Internal.Gui.View
 	public class CameraButton : global::Com.Evsanix.Base.View.SbRotatableImageButton
 	{
 		[Register ("STATE_NORMAL")]
-		public const string StateNormal = (string) "normal";
+		public const string StateNormal = "normal";
 		[Register ("STATE_PRESSED")]
-		public const string StatePressed = (string) "pressed";
+		public const string StatePressed = "pressed";
 
 		[Android.Runtime.Register ("mCameraFacingDirection")]
 		public int MCameraFacingDirection {

@@ -132,16 +132,16 @@ namespace Com.Evsanix.Barcodepicker.Internal.Gui.View {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui.view']/class[@name='OCRButton']/field[@name='STATE_OFF']"
 		[Register ("STATE_OFF")]
-		public const string StateOff = (string) "off";
+		public const string StateOff = "off";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui.view']/class[@name='OCRButton']/field[@name='STATE_OFF_PRESSED']"
 		[Register ("STATE_OFF_PRESSED")]
-		public const string StateOffPressed = (string) "off_pressed";
+		public const string StateOffPressed = "off_pressed";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui.view']/class[@name='OCRButton']/field[@name='STATE_ON']"
 		[Register ("STATE_ON")]
-		public const string StateOn = (string) "on";
+		public const string StateOn = "on";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evsanix.barcodepicker.internal.gui.view']/class[@name='OCRButton']/field[@name='STATE_ON_PRESSED']"
 		[Register ("STATE_ON_PRESSED")]
-		public const string StateOnPressed = (string) "on_pressed";
+		public const string StateOnPressed = "on_pressed";
 
 		static Delegate cb_adjustPlacement_II;
 #pragma warning disable 0169

@@ -362,9 +362,9 @@ namespace DraveLix.Android.Matrixscan
 		}
 
 		[global::Android.Runtime.Register ("CENTER")]
-		public const int Center = (int) 1;
+		public const int Center = 1;
 		[global::Android.Runtime.Register ("TOP_EDGE_CENTER")]
-		public const int TopEdgeCenter = (int) 0;
+		public const int TopEdgeCenter = 0;
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/matrixscan/ViewBasedMatrixScanOverlay", typeof (ViewBasedMatrixScanOverlay));
 
